@@ -1,0 +1,25 @@
+using System.Text;
+using System.Reflection;
+
+namespace keyremind.Helpers
+{
+    public class MultyLanguageControlWrapper
+    {
+        private MethodInfo _propSetter;
+        private string _keyString;
+        private object _instance;
+
+        public MultyLanguageControlWrapper(MethodInfo propSetter, string keyString, object instance)
+        {
+            _propSetter = propSetter;
+            _keyString = keyString;
+            _instance = instance;
+        }
+
+        public void ReloadString(string group)
+        {
+            string str = LangMgr.GetString(group, _keyString);
+            _propSetter.Invoke(_instance, new object[] { str });
+        }
+    }
+}

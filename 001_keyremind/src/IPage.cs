@@ -1,0 +1,10 @@
+namespace keyremind
+{
+    internal interface IPage
+    {
+        void Initialize();
+        void SaveData();
+        void LoadData();
+    }
+
+}
