@@ -1,4 +1,4 @@
-namespace safekey {
+namespace keyremind {
     using System;
     
     
@@ -212,8 +212,7 @@ namespace safekey {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class _domainRow : global::System.Data.DataRow {
+        public partial class _domainRow : global::System.Data.DataRow {
             
             private _domainDataTable table_domain;
             
@@ -264,10 +263,10 @@ namespace safekey {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DomainRegValidUntil {
+            public global::System.DateTime DomainRegValidUntil {
                 get {
                     try {
-                        return ((string)(this[this.table_domain.DomainRegValidUntilColumn]));
+                        return ((global::System.DateTime)(this[this.table_domain.DomainRegValidUntilColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'DomainRegValidUntil\' in table \'_domain\' is DBNull.", e);
@@ -489,10 +488,10 @@ namespace safekey {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ProviderOrderDate {
+            public global::System.DateTime ProviderOrderDate {
                 get {
                     try {
-                        return ((string)(this[this.table_domain.ProviderOrderDateColumn]));
+                        return ((global::System.DateTime)(this[this.table_domain.ProviderOrderDateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ProviderOrderDate\' in table \'_domain\' is DBNull.", e);
@@ -504,10 +503,10 @@ namespace safekey {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ProviderOrderValidUntil {
+            public global::System.DateTime ProviderOrderValidUntil {
                 get {
                     try {
-                        return ((string)(this[this.table_domain.ProviderOrderValidUntilColumn]));
+                        return ((global::System.DateTime)(this[this.table_domain.ProviderOrderValidUntilColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ProviderOrderValidUntil\' in table \'_domain\' is DBNull.", e);
@@ -576,428 +575,6 @@ namespace safekey {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDomainRegistrationNull() {
                 return this.IsNull(this.table_domain.DomainRegistrationColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDomainRegistrationNull() {
-                this[this.table_domain.DomainRegistrationColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDomainRegValidUntilNull() {
-                return this.IsNull(this.table_domain.DomainRegValidUntilColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDomainRegValidUntilNull() {
-                this[this.table_domain.DomainRegValidUntilColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsProviderNameNull() {
-                return this.IsNull(this.table_domain.ProviderNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetProviderNameNull() {
-                this[this.table_domain.ProviderNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIPAddressNull() {
-                return this.IsNull(this.table_domain.IPAddressColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIPAddressNull() {
-                this[this.table_domain.IPAddressColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDNSFirstNull() {
-                return this.IsNull(this.table_domain.DNSFirstColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDNSFirstNull() {
-                this[this.table_domain.DNSFirstColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDNSSecNull() {
-                return this.IsNull(this.table_domain.DNSSecColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDNSSecNull() {
-                this[this.table_domain.DNSSecColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDNSThNull() {
-                return this.IsNull(this.table_domain.DNSThColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDNSThNull() {
-                this[this.table_domain.DNSThColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRegisteredByNull() {
-                return this.IsNull(this.table_domain.RegisteredByColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRegisteredByNull() {
-                this[this.table_domain.RegisteredByColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRegUserNameNull() {
-                return this.IsNull(this.table_domain.RegUserNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRegUserNameNull() {
-                this[this.table_domain.RegUserNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRegUserPasswordNull() {
-                return this.IsNull(this.table_domain.RegUserPasswordColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRegUserPasswordNull() {
-                this[this.table_domain.RegUserPasswordColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRegWebsiteNull() {
-                return this.IsNull(this.table_domain.RegWebsiteColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRegWebsiteNull() {
-                this[this.table_domain.RegWebsiteColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSupportNull() {
-                return this.IsNull(this.table_domain.SupportColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSupportNull() {
-                this[this.table_domain.SupportColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSupportUserNameNull() {
-                return this.IsNull(this.table_domain.SupportUserNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSupportUserNameNull() {
-                this[this.table_domain.SupportUserNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSupportUserPasswordNull() {
-                return this.IsNull(this.table_domain.SupportUserPasswordColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSupportUserPasswordNull() {
-                this[this.table_domain.SupportUserPasswordColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSupportWebsiteNull() {
-                return this.IsNull(this.table_domain.SupportWebsiteColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSupportWebsiteNull() {
-                this[this.table_domain.SupportWebsiteColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCommentNull() {
-                return this.IsNull(this.table_domain.CommentColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCommentNull() {
-                this[this.table_domain.CommentColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsProviderOrderDateNull() {
-                return this.IsNull(this.table_domain.ProviderOrderDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetProviderOrderDateNull() {
-                this[this.table_domain.ProviderOrderDateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsProviderOrderValidUntilNull() {
-                return this.IsNull(this.table_domain.ProviderOrderValidUntilColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetProviderOrderValidUntilNull() {
-                this[this.table_domain.ProviderOrderValidUntilColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLogonUserNameNull() {
-                return this.IsNull(this.table_domain.LogonUserNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLogonUserNameNull() {
-                this[this.table_domain.LogonUserNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLogonPasswordNull() {
-                return this.IsNull(this.table_domain.LogonPasswordColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLogonPasswordNull() {
-                this[this.table_domain.LogonPasswordColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLogonWebsiteNull() {
-                return this.IsNull(this.table_domain.LogonWebsiteColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLogonWebsiteNull() {
-                this[this.table_domain.LogonWebsiteColumn] = global::System.Convert.DBNull;
-            }
-        }
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class _hardwareRow : global::System.Data.DataRow {
-            
-            private _hardwareDataTable table_hardware;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal _hardwareRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.table_hardware = ((_hardwareDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int HardwareID {
-                get {
-                    return ((int)(this[this.table_hardware.HardwareIDColumn]));
-                }
-                set {
-                    this[this.table_hardware.HardwareIDColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ProductName {
-                get {
-                    try {
-                        return ((string)(this[this.table_hardware.ProductNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ProductName\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.ProductNameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Distributor {
-                get {
-                    try {
-                        return ((string)(this[this.table_hardware.DistributorColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Distributor\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.DistributorColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Webpage {
-                get {
-                    try {
-                        return ((string)(this[this.table_hardware.WebpageColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Webpage\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.WebpageColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ProductNum {
-                get {
-                    try {
-                        return ((string)(this[this.table_hardware.ProductNumColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ProductNum\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.ProductNumColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LicenseNum {
-                get {
-                    try {
-                        return ((string)(this[this.table_hardware.LicenseNumColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LicenseNum\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.LicenseNumColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string UserName {
-                get {
-                    try {
-                        return ((string)(this[this.table_hardware.UserNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'UserName\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.UserNameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string UserPassword {
-                get {
-                    try {
-                        return ((string)(this[this.table_hardware.UserPasswordColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'UserPassword\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.UserPasswordColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Place {
-                get {
-                    try {
-                        return ((string)(this[this.table_hardware.PlaceColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Place\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.PlaceColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ConnectedTo {
-                get {
-                    try {
-                        return ((string)(this[this.table_hardware.ConnectedToColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ConnectedTo\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.ConnectedToColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Comment {
-                get {
-                    try {
-                        return ((string)(this[this.table_hardware.CommentColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Comment\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.CommentColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public System.DateTime BuyingDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.table_hardware.BuyingDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BuyingDate\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.BuyingDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string IPAddress {
-                get {
-                    try {
-                        return ((string)(this[this.table_hardware.IPAddressColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IPAddress\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.IPAddressColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Garantie {
-                get {
-                    try {
-                        return ((string)(this[this.table_hardware.GarantieColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Garantie\' in table \'_hardware\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.table_hardware.GarantieColumn] = value;
-                }
             }
         }
     }
