@@ -11,7 +11,6 @@ using System.Reflection;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
-using keyremind.LOL;
 using keyremind.Properties;
 
 namespace keyremind {

@@ -13,7 +13,7 @@ namespace keyremind
         static string _fullVersionHash = "LjB5UmVtaW5kIFByb2Zlc3Npb25hbCBWZXJzaW9uIDE=";
         static global::keyremind.global.LicenseType _licType = global::keyremind.global.LicenseType.Restricted;
         static byte[] _defaultLicense = null;
-        static string _webServiceUrl = "http://license.example/regservice/regservice.asmx";
+        static string _webServiceUrl = Properties.Settings.Default.webServiceUrl;
 
         static License()
         {
@@ -68,7 +68,7 @@ namespace keyremind
         {
             string message, title;
             MessageBoxIcon icon;
-            if (errors == RegCommon.RegErrors.NO_ERRORS)
+            if (errors == RegCommon.RegErrors.None)
             {
                 message = string.Format("license.{0}", Enum.GetName(typeof(global::keyremind.global.LicenseType), licType));
                 title = "license.Registered";
@@ -86,7 +86,7 @@ namespace keyremind
         internal static RegCommon.RegErrors Deactivate()
         {
             RegCommon.RegErrors errors = RegClient.Registration.Deactivate(_webServiceUrl, LicenseFile, DefaultLicense);
-            if (errors == RegCommon.RegErrors.NO_ERRORS)
+            if (errors == RegCommon.RegErrors.None)
             {
                 global::keyremind.global.LicenseType oldLicType = _licType;
                 _licType = global::keyremind.global.LicenseType.Restricted;
@@ -107,7 +107,7 @@ namespace keyremind
         private static global::keyremind.global.LicenseType LicenseTypeByLicenseHash(string licHash, RegCommon.RegErrors errors)
         {
             global::keyremind.global.LicenseType newLicType;
-            if (errors == RegCommon.RegErrors.NO_ERRORS && !string.IsNullOrEmpty(licHash))
+            if (errors == RegCommon.RegErrors.None && !string.IsNullOrEmpty(licHash))
             {
                 if (licHash == _standartVersionHash)
                 {

@@ -16,12 +16,12 @@ namespace keyremind
         /// <param name="propertyName">функция может стать generics - тогда не нужно будет это указывать в параметрах
         /// т.к. он однозначен для всех контролов</param>
         /// <param name="controls"></param>
-        public MLDecorator(string groupID, string propertyName, Object[] controls) : this(groupID, propertyName, null, controls) { }
+        public MLDecorator(string groupID, string propertyName, params Object[] controls) : this(groupID, propertyName, null, controls) { }
 
         /// <param name="owner">родительский контрол, контролы которого добавляются из языкового файла</param>
         /// <param name="propertyName">функция может стать generics - тогда не нужно будет это указывать в параметрах
         /// т.к. он однозначен для всех контролов</param>
-        public MLDecorator(string groupID, string propertyName, Control owner, Object[] controls)
+        public MLDecorator(string groupID, string propertyName, Control owner, params Object[] controls)
         {
             _groupID = groupID;
             Util.AddMLControl(_multyLingualControls, propertyName, controls);

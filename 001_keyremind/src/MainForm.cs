@@ -153,14 +153,14 @@ namespace keyremind
 		}
 		
 		/// <summary>
-		/// Builds the key from the enum name, e.g. LicenseType.Free gives "registeredMessageFree".
-		/// That format receives an empty string for Free and License.UserName for every other type.
+		/// Builds the key from the enum name, e.g. LicenseType.Restricted gives "registeredMessageRestricted".
+		/// That format receives an empty string for Restricted and License.UserName for every other type.
 		/// </summary>
 		private void UpdateRegistrationStatusMessage( LicenseType newLicType )
 		{
 			string key		= string.Format("registeredMessage{0}",Enum.GetName(typeof(LicenseType), newLicType));
 			string format	= LangMgr.GetString( _groupID, key );
-			toolStripStatusLabel1.Text = string.Format( format, newLicType == LicenseType.Free ? string.Empty : License.UserName );
+			toolStripStatusLabel1.Text = string.Format( format, newLicType == LicenseType.Restricted ? string.Empty : License.UserName );
 		}
 		
 		#region Events

@@ -236,19 +236,15 @@ namespace keyremind
 
 		protected override void SaveItem(IDataListItem item)
 		{
-			string _preUpdateDomainName = null;
-			if (item.Row.RowState == DataRowState.Modified)
-			{
-				item.Row["DomainName"].ToString();
-			}
+			string _preUpdateDomainName = item.Row.RowState == DataRowState.Deleted ? null : item.Row["DomainName"].ToString();
 
 			base.SaveItem(item);
 
 			// no action if no persistet row exists
-			if (item.Row.RowState == DataRowState.Modified)
+			if (item.Row.RowState == DataRowState.Modified || item.Row.RowState == DataRowState.Added)
 			{
                 string _updatedDomainName = item.Row["DomainName"].ToString();
-				if (!string.IsNullOrEmpty(_preUpdateDomainName) && !string.IsNullOrEmpty(_updatedDomainName))
+				if (!string.IsNullOrEmpty(_preUpdateDomainName) && !string.IsNullOrEmpty(_updatedDomainName) && _preUpdateDomainName != _updatedDomainName)
 				{
 					Util.UpdateLinkedRows(_preUpdateDomainName, _updatedDomainName, Storage.Data._mail, "DomainName");
 				}
@@ -310,7 +306,7 @@ namespace keyremind
 		{
 			pwdGenerator _pg = new pwdGenerator();
 
-			_pg.Tag = button3;
+			_pg.Tag = button2;
 
 			DialogResult _pgr = _pg.ShowDialog(this);
 
@@ -324,7 +320,7 @@ namespace keyremind
 		{
 			pwdGenerator _pg = new pwdGenerator();
 
-			_pg.Tag = button3;
+			_pg.Tag = button1;
 
 			DialogResult _pgr = _pg.ShowDialog(this);
 

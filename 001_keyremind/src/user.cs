@@ -326,12 +326,12 @@ namespace keyremind
 
 		private void button1_Click(object sender, EventArgs e)
 		{
-			if (License.LicenseType == LicType.Licensed)
+			if (License.LicenseType != @global.LicenseType.Restricted)
 			{
 				pwdGenerator f = new pwdGenerator();
 				f.Tag = this.button1;
-				f.ShowDialog(this);
-				this.txtPassword.Text = f.txtPwd.Text;
+				if (f.ShowDialog(this) == DialogResult.OK)
+					this.txtPassword.Text = f.txtPwd.Text;
 			}
 			else
 			{

@@ -1,5 +1,3 @@
-using Miromex.Core.Helpers;
-
 namespace keyremind.Helpers {
     class DictionaryItem<TID,TC> : IPairImpl<TID, TC>
     {

@@ -4,6 +4,7 @@ using System.Text;
 using System.Xml;
 using System.Data;
 using System.Windows.Forms;
+using keyremind.interfaces;
 
 namespace keyremind.Helpers
 {

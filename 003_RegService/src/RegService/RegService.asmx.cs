@@ -29,13 +29,13 @@ namespace RegService
             byte[] machineKey, licKey;
 
             XmlDocument docLic = ExtractLicenseData(license, out machineKey, out licKey, out error);
-            if (error != RegErrors.Success)
+            if (error != RegErrors.None)
             {
                 return null;
             }
             if (docLic == null)
             {
-                error = RegErrors.Unknown;
+                error = RegErrors.WrongLicenseData;
                 return null;
             }
 
@@ -43,13 +43,13 @@ namespace RegService
             string strLicKey, strMachineKey, regDate;
             if (CheckLicenseDocument(machineKey, licKey, docLic, out ndUser, out regDate, out ndHash, out strLicKey, out strMachineKey) == false)
             {
-                error = RegErrors.Unknown;
+                error = RegErrors.WrongLicenseData;
                 return null;
             }
 
             XmlDocument registeredLicense;
             error = RegisterUser(ndHash, strLicKey, regDate, strMachineKey, out registeredLicense);
-            if (error == RegErrors.Success)
+            if (error == RegErrors.None)
             {
                 byte[] encryptedLicense = RegCommon.Utils.Encrypt(registeredLicense.OuterXml, machineKey, licKey);
                 return encryptedLicense;
@@ -65,13 +65,13 @@ namespace RegService
             RegErrors regError;
 
             XmlDocument docLic = ExtractLicenseData(license, out machineKey, out licKey, out regError);
-            if (regError != RegErrors.Success)
+            if (regError != RegErrors.None)
             {
                 return regError;
             }
             if (docLic == null)
             {
-                return RegErrors.Unknown;
+                return RegErrors.WrongLicenseData;
             }
 
             XmlNode ndUser, ndHash;
@@ -79,23 +79,23 @@ namespace RegService
             if (CheckLicenseDocument(machineKey, licKey, docLic, 
                 out ndUser, out regDate, out ndHash, out strLicKey, out strMachineKey) == false)
             {
-                return RegErrors.Unknown;
+                return RegErrors.WrongLicenseData;
             }
 
             if (string.IsNullOrEmpty(ndHash.InnerText))
             {
-                return RegErrors.Deactivated; // already deactivated
+                return RegErrors.LicenseHashNotProvided; // already deactivated
             }
 
             DataRow[] keys = Storage.Data.Key.Select(string.Format("Key='{0}'", strLicKey.Replace("'", "''")));
             if (keys == null || keys.Length != 1)
             {
-                return RegErrors.NotInRange; // key is not in our base
+                return RegErrors.LicenseKeyIsNotValid; // key is not in our base
             }
 
             if (Convert.ToBoolean(keys[0]["IsLocked"]))
             {
-                return RegErrors.Locked; // key is locked
+                return RegErrors.IsLocked; // key is locked
             }
 
             int keyID = Convert.ToInt32(keys[0]["ID"]);
@@ -103,14 +103,14 @@ namespace RegService
             DataRow[] users = Storage.Data.User.Select(string.Format("KeyID='{0}'", keyID));
             if (users == null || users.Length == 0)
             {
-                return RegErrors.Unknown;
+                return RegErrors.WrongLicenseData;
             }
 
             DataRow[] lic = Storage.Data._License.Select(string.Format("ID='{0}'", keys[0]["LicenseID"]));
 
             if (lic == null || lic.Length != 1)
             {
-                return RegErrors.Unknown;
+                return RegErrors.WrongLicenseData;
             }
 
             bool userMustExist = Convert.ToBoolean(lic[0]["UserMustExist"]);
@@ -137,12 +137,19 @@ namespace RegService
             }
             else
             {
-                users[0].Delete();
+                foreach (DataRow row in users)
+                {
+                    if (CompareLicenses(ndHash, (License.UserRow)row, out regError) != null)
+                    {
+                        row.Delete();
+                        break;
+                    }
+                }
             }
 
             Storage.Save();
 
-            return RegErrors.Success;
+            return RegErrors.None;
         }
 
         /// <summary>
@@ -157,12 +164,12 @@ namespace RegService
             
             if (keys == null || keys.Length != 1)
             {
-                return RegErrors.NotInRange; // key is not in our base
+                return RegErrors.LicenseKeyIsNotValid; // key is not in our base
             }
 
             if (Convert.ToBoolean(keys[0]["IsLocked"]))
             {
-                return RegErrors.Locked; // key is locked
+                return RegErrors.IsLocked; // key is locked
             }
 
             int keyID = Convert.ToInt32(keys[0]["ID"]);
@@ -186,7 +193,7 @@ namespace RegService
                 {
                     linkedLicense = CompareLicenses(ndHash, userRow, out regError);
 
-                    if(regError != RegErrors.Success)
+                    if(regError != RegErrors.None)
                     {
                         return regError;
                     }
@@ -229,14 +236,14 @@ namespace RegService
                     }
                     if (linkedLicense == null)
                     {
-                        return RegErrors.MaxUsersExceeded; // user can not register nore users, max users on the key is extended
+                        return RegErrors.MaximumUsersRegistered; // user can not register nore users, max users on the key is extended
                     }
                 }
                 else // add user
                 {
                     if (users.Length >= maxUser)
                     {
-                        return RegErrors.MaxUsersExceeded; // user can not register nore users, max users on the key is extended
+                        return RegErrors.MaximumUsersRegistered; // user can not register nore users, max users on the key is extended
                     }
 
                     byte[] encryptedHash = RegCommon.Utils.Encrypt(lic[0]["LicenseHash"].ToString(), Convert.FromBase64String(strMachineKey),
@@ -277,7 +284,7 @@ namespace RegService
                 }
             }
 
-            return RegErrors.Success;
+            return RegErrors.None;
         }
 
         /// <summary>
@@ -294,14 +301,14 @@ namespace RegService
                 {
                     if (userRow.IsLocked)
                     {
-                        errors = RegErrors.Locked;
+                        errors = RegErrors.IsLocked;
                         return null;
                     }
-                    errors = RegErrors.Success;
+                    errors = RegErrors.None;
                     return linkedLicense;
                 }
             }
-            errors = RegErrors.Success;
+            errors = RegErrors.None;
             return null;
         }
 
@@ -390,7 +397,7 @@ namespace RegService
             XmlDocument docLic = null;
             machineKey = null;
             licKey = null;
-            error = RegErrors.Unknown;
+            error = RegErrors.WrongLicenseData;
 
             try
             {
@@ -406,7 +413,7 @@ namespace RegService
                     docLic = new XmlDocument();
 
                     docLic.LoadXml(stringLicense);
-                    error = RegErrors.Success;
+                    error = RegErrors.None;
                 }
             }
             catch (Exception)

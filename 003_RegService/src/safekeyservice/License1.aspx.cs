@@ -56,7 +56,7 @@ namespace safekeyservice
         protected void licensesGrid_RowUpdating(object sender, GridViewUpdateEventArgs e)
         {
             GridViewRow row = licensesGrid.Rows[e.RowIndex];
-            RegService.License.LicenseRow licRow = (RegService.License.LicenseRow)Licenses[row.DataItemIndex];
+            RegService.License.LicenseRow licRow = (RegService.License.LicenseRow)Licenses[licensesGrid.PageIndex * licensesGrid.PageSize + e.RowIndex];
 
             licRow.TrialPeriodDays = Convert.ToInt32(((TextBox)row.Cells[2].FindControl("TrialPeriod")).Text);
             licRow.MaxUserPerKey = Convert.ToInt32(((TextBox)row.Cells[2].FindControl("MaxUser")).Text);
@@ -95,7 +95,7 @@ namespace safekeyservice
         {
             if (e.RowIndex != -1)
             {
-                DataRow[] lic = Licenses;
+                DataRow[] lic = Licenses.Skip(licensesGrid.PageIndex * licensesGrid.PageSize).ToArray(); // rows of the shown page
 
                 if (e.RowIndex < lic.Length)
                 {
@@ -103,6 +103,8 @@ namespace safekeyservice
                         lic[e.RowIndex]["IsDeleted"] = false;
                     else
                         lic[e.RowIndex]["IsDeleted"] = true;
+
+                    RegService.global.Storage.Save();
                 }
 
                 licensesGrid.DataSource = Licenses;
@@ -136,7 +138,7 @@ namespace safekeyservice
             else
             {
                 DataRow[] lic = Licenses;
-                RegService.License.LicenseRow licRow = (RegService.License.LicenseRow)lic[licensesGrid.Rows[licensesGrid.SelectedIndex].DataItemIndex];
+                RegService.License.LicenseRow licRow = (RegService.License.LicenseRow)lic[licensesGrid.PageIndex * licensesGrid.PageSize + licensesGrid.SelectedIndex];
 
                 DataRow[] keys = RegService.global.Storage.Data.Key.Select(string.Format("LicenseID = {0}", licRow.ID));
                
@@ -188,7 +190,7 @@ namespace safekeyservice
             RegService.Reservation reservation = new RegService.Reservation();
 
             DataRow[] lic = Licenses;
-            RegService.License.LicenseRow licRow = (RegService.License.LicenseRow)lic[licensesGrid.Rows[licensesGrid.SelectedIndex].DataItemIndex];
+            RegService.License.LicenseRow licRow = (RegService.License.LicenseRow)lic[licensesGrid.PageIndex * licensesGrid.PageSize + licensesGrid.SelectedIndex];
 
             for (int i = 0; i < Convert.ToInt32(keysCount.Text); i++)
             {
@@ -351,6 +353,8 @@ namespace safekeyservice
                 documentsDataRow["UserName"] = user["UserName"].InnerText.ToString();
                 documentsDataRow["Email"] = user["Email"].InnerText.ToString();
                 documentsDataRow["Address"] = user["Address"].InnerText.ToString();
+
+                e.Row.DataBind(); // show the values just filled in
             }
         }
 

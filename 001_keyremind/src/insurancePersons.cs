@@ -1,0 +1,272 @@
+#region using
+
+using System.Windows.Forms;
+using System.Collections.Generic;
+using System.Drawing;
+using System;
+using keyremind.Helpers;
+
+#endregion using
+
+namespace keyremind
+{
+	class insurancePersons : BasePage
+	{
+		System.Windows.Forms.GroupBox gbInsurancePersons;
+		System.Windows.Forms.Label lblInsurancePersonsList;
+		System.Windows.Forms.ListView listInsurancePersons;
+		System.Windows.Forms.ColumnHeader colPerson;
+		System.Windows.Forms.ColumnHeader colNumber;
+		System.Windows.Forms.ColumnHeader colCalculation;
+		System.Windows.Forms.ColumnHeader colPoliceNum;
+		System.Windows.Forms.ColumnHeader colInsurerName;
+		System.Windows.Forms.Button btnPrint;
+		System.Windows.Forms.Button btnSave;
+		System.Windows.Forms.Button btnDelete;
+		System.Windows.Forms.Button btnNew;
+		System.Windows.Forms.Button btnCopy;
+		System.Windows.Forms.Panel panel1;
+		private Panel panel3;
+		private TableLayoutPanel tableLayoutPanel1;
+		private ComboBox cmbInsuranceTypeID;
+		private ComboBox cmbPaymentPeriodID;
+		private int _fieldCount;
+
+		public insurancePersons()
+		{
+			InitializeComponent();
+
+			_minLicenseType = @global.LicenseType.Full;
+
+			_tableName = "_insurancePersons";
+			_groupID = "insurancePersons";
+			_list = listInsurancePersons;
+
+			colPerson.Name = "colPerson";
+			colNumber.Name = "colNumber";
+			colCalculation.Name = "colCalculation";
+			colPoliceNum.Name = "colPoliceNum";
+			colInsurerName.Name = "colInsurerName";
+
+			_mlDecor = new MLDecorator(_groupID, "Text", this, colPerson, colNumber, colCalculation, colPoliceNum, colInsurerName);
+
+			_dataBoundControls.Add(new ComboBoxWrapper<IPair<int, string>>(cmbInsuranceTypeID,
+				new ComboDataSource<IPair<int, string>>(Storage.Data._insurancePersonsType, "InsuranceTypeID", "TypeName"),
+				new BoundProperty("InsuranceTypeID", "SelectedValue", -1, DBNull.Value)));
+			_dataBoundControls.Add(new ComboBoxWrapper<IPair<int, string>>(cmbPaymentPeriodID,
+				new ComboDataSource<IPair<int, string>>(Storage.Data._paymentPeriod, "PaymentPeriodID", "PaymentPeriod"),
+				new BoundProperty("PaymentPeriodID", "SelectedValue", -1, DBNull.Value)));
+
+			string[] vl = new string[] { "txtPerson", "txtNumber", "txtCalculation", "txtPoliceNum", "txtInsurerName" };
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
+
+			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
+
+			Initialize();
+		}
+
+		/// <summary>
+		/// Puts the caption lbl&lt;Field&gt; and the field into the next free half row of
+		/// tableLayoutPanel1, a multiline text box into a row of its own
+		/// </summary>
+		private void AddField(Control ctrl, string name, string caption)
+		{
+			TextBox textBox = ctrl as TextBox;
+			if (textBox != null && textBox.Multiline && _fieldCount % 2 == 1)
+			{
+				_fieldCount++;
+			}
+			DateTimePicker picker = ctrl as DateTimePicker;
+			if (picker != null)
+			{
+				picker.Format = DateTimePickerFormat.Short;
+				picker.ShowCheckBox = true;
+			}
+			Label label = new Label();
+			label.AutoSize = true;
+			label.Dock = DockStyle.Fill;
+			label.Name = "lbl" + name.Substring(3);
+			label.Text = caption;
+			label.TextAlign = ContentAlignment.MiddleLeft;
+			ctrl.Dock = DockStyle.Fill;
+			ctrl.Name = name;
+			ctrl.TabIndex = _fieldCount;
+			this.tableLayoutPanel1.Controls.Add(label, (_fieldCount % 2) * 4, _fieldCount / 2);
+			this.tableLayoutPanel1.Controls.Add(ctrl, (_fieldCount % 2) * 4 + 1, _fieldCount / 2);
+			_fieldCount++;
+			if (textBox != null && textBox.Multiline)
+			{
+				textBox.MinimumSize = new Size(0, 48);
+				this.tableLayoutPanel1.SetColumnSpan(textBox, 6);
+				_fieldCount++;
+			}
+		}
+
+		private void AddListButton(Button button, string name, string text, Image image)
+		{
+			button.Dock = DockStyle.Top;
+			button.FlatAppearance.BorderSize = 0;
+			button.FlatStyle = FlatStyle.Flat;
+			button.Image = image;
+			button.ImageAlign = ContentAlignment.TopCenter;
+			button.Name = name;
+			button.Size = new Size(67, 58);
+			button.TabIndex = 40 + this.panel1.Controls.Count;
+			button.Text = text;
+			button.TextAlign = ContentAlignment.BottomCenter;
+			this.panel1.Controls.Add(button);
+		}
+
+		private void InitializeComponent()
+		{
+			this.gbInsurancePersons = new System.Windows.Forms.GroupBox();
+			this.panel3 = new System.Windows.Forms.Panel();
+			this.listInsurancePersons = new System.Windows.Forms.ListView();
+			this.colPerson = new System.Windows.Forms.ColumnHeader();
+			this.colNumber = new System.Windows.Forms.ColumnHeader();
+			this.colCalculation = new System.Windows.Forms.ColumnHeader();
+			this.colPoliceNum = new System.Windows.Forms.ColumnHeader();
+			this.colInsurerName = new System.Windows.Forms.ColumnHeader();
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.btnDelete = new System.Windows.Forms.Button();
+			this.btnPrint = new System.Windows.Forms.Button();
+			this.btnCopy = new System.Windows.Forms.Button();
+			this.btnNew = new System.Windows.Forms.Button();
+			this.btnSave = new System.Windows.Forms.Button();
+			this.lblInsurancePersonsList = new System.Windows.Forms.Label();
+			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+			this.cmbInsuranceTypeID = new System.Windows.Forms.ComboBox();
+			this.cmbPaymentPeriodID = new System.Windows.Forms.ComboBox();
+			this.gbInsurancePersons.SuspendLayout();
+			this.panel3.SuspendLayout();
+			this.panel1.SuspendLayout();
+			this.tableLayoutPanel1.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// gbInsurancePersons
+			// 
+			this.gbInsurancePersons.Controls.Add(this.panel3);
+			this.gbInsurancePersons.Controls.Add(this.tableLayoutPanel1);
+			this.gbInsurancePersons.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.gbInsurancePersons.Name = "gbInsurancePersons";
+			this.gbInsurancePersons.Size = new System.Drawing.Size(1000, 779);
+			this.gbInsurancePersons.TabStop = false;
+			this.gbInsurancePersons.Text = "Insurance of persons";
+			// 
+			// panel3
+			// 
+			this.panel3.Controls.Add(this.listInsurancePersons);
+			this.panel3.Controls.Add(this.panel1);
+			this.panel3.Controls.Add(this.lblInsurancePersonsList);
+			this.panel3.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.panel3.Name = "panel3";
+			this.panel3.TabIndex = 30;
+			// 
+			// listInsurancePersons
+			// 
+			this.listInsurancePersons.BackColor = System.Drawing.Color.White;
+			this.listInsurancePersons.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+				this.colPerson,
+				this.colNumber,
+				this.colCalculation,
+				this.colPoliceNum,
+				this.colInsurerName});
+			this.listInsurancePersons.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.listInsurancePersons.GridLines = true;
+			this.listInsurancePersons.Name = "listInsurancePersons";
+			this.listInsurancePersons.TabIndex = 31;
+			this.listInsurancePersons.UseCompatibleStateImageBehavior = false;
+			this.listInsurancePersons.View = System.Windows.Forms.View.Details;
+			this.colPerson.Text = "Person";
+			this.colPerson.Width = 140;
+			this.colNumber.Text = "Number";
+			this.colNumber.Width = 140;
+			this.colCalculation.Text = "Calculation";
+			this.colCalculation.Width = 140;
+			this.colPoliceNum.Text = "Policy no.";
+			this.colPoliceNum.Width = 140;
+			this.colInsurerName.Text = "Insurer";
+			this.colInsurerName.Width = 140;
+			// 
+			// panel1
+			// 
+			this.panel1.BackColor = System.Drawing.Color.White;
+			this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.panel1.Dock = System.Windows.Forms.DockStyle.Right;
+			this.panel1.Name = "panel1";
+			this.panel1.Size = new System.Drawing.Size(69, 436);
+			this.AddListButton(this.btnPrint, "btnPrint", "Print", global::keyremind.Properties.Resources.printer32);
+			this.AddListButton(this.btnDelete, "btnDelete", "Delete", global::keyremind.Properties.Resources.delete32);
+			this.AddListButton(this.btnCopy, "btnCopy", "Copy", global::keyremind.Properties.Resources.editcopy1);
+			this.AddListButton(this.btnNew, "btnNew", "New", global::keyremind.Properties.Resources.new32);
+			this.AddListButton(this.btnSave, "btnSave", "Save", global::keyremind.Properties.Resources._3floppy_unmount);
+			// 
+			// lblInsurancePersonsList
+			// 
+			this.lblInsurancePersonsList.AutoSize = true;
+			this.lblInsurancePersonsList.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblInsurancePersonsList.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
+			this.lblInsurancePersonsList.Name = "lblInsurancePersonsList";
+			this.lblInsurancePersonsList.Padding = new System.Windows.Forms.Padding(3, 3, 3, 6);
+			this.lblInsurancePersonsList.Text = "Insurance List";
+			// 
+			// tableLayoutPanel1
+			// 
+			this.tableLayoutPanel1.AutoSize = true;
+			this.tableLayoutPanel1.ColumnCount = 8;
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 29F));
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 29F));
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+			this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+			this.tableLayoutPanel1.TabIndex = 1;
+			this.AddField(new TextBox(), "txtPerson", "Person");
+			this.AddField(new TextBox(), "txtNumber", "Number");
+			this.AddField(new TextBox(), "txtCalculation", "Calculation");
+			this.AddField(new TextBox(), "txtBuyPrice", "Price");
+			this.AddField(new DateTimePicker(), "txtBuyDate", "Date");
+			this.AddField(this.cmbInsuranceTypeID, "cmbInsuranceTypeID", "Insurance type");
+			this.AddField(new TextBox(), "txtPoliceNum", "Policy no.");
+			this.AddField(new TextBox(), "txtInsurerName", "Insurer");
+			this.AddField(new TextBox(), "txtKontaktPerson", "Contact person");
+			this.AddField(new TextBox(), "txtAddress", "Address");
+			this.AddField(new TextBox(), "txtTelefon", "Phone");
+			this.AddField(new TextBox(), "txtEMail", "E-Mail");
+			this.AddField(new TextBox(), "txtTotalAmount", "Total amount");
+			this.AddField(new TextBox(), "txtInsAmount", "Sum insured");
+			this.AddField(new TextBox(), "txtFranchise", "Excess");
+			this.AddField(new TextBox(), "txtPremium", "Premium");
+			this.AddField(this.cmbPaymentPeriodID, "cmbPaymentPeriodID", "Payment period");
+			this.AddField(new DateTimePicker(), "txtPayUntil", "Paid until");
+			this.AddField(new TextBox(), "txtNotice", "Notice");
+			this.AddField(new CheckBox(), "chkValidation", "Validity");
+			this.AddField(new DateTimePicker(), "txtValidFrom", "Valid from");
+			this.AddField(new DateTimePicker(), "txtValidTo", "Valid to");
+			TextBox txtComment = new TextBox();
+			txtComment.Multiline = true;
+			txtComment.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.AddField(txtComment, "txtComment", "Comment");
+			// 
+			// insurancePersons
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.gbInsurancePersons);
+			this.Name = "insurancePersons";
+			this.Size = new System.Drawing.Size(1000, 779);
+			this.gbInsurancePersons.ResumeLayout(false);
+			this.gbInsurancePersons.PerformLayout();
+			this.panel3.ResumeLayout(false);
+			this.panel3.PerformLayout();
+			this.panel1.ResumeLayout(false);
+			this.tableLayoutPanel1.ResumeLayout(false);
+			this.tableLayoutPanel1.PerformLayout();
+			this.ResumeLayout(false);
+		}
+	}
+}

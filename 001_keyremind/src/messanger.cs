@@ -1,0 +1,290 @@
+#region using
+
+using System.Windows.Forms;
+using System.Collections.Generic;
+using System.Drawing;
+using System;
+
+#endregion using
+
+namespace keyremind
+{
+	class messanger : BasePage
+	{
+		System.Windows.Forms.GroupBox gbMessangers;
+		System.Windows.Forms.Label lblMessangerList;
+		System.Windows.Forms.ListView listMessangers;
+		System.Windows.Forms.ColumnHeader colProvider;
+		System.Windows.Forms.ColumnHeader colAdditional;
+		System.Windows.Forms.ColumnHeader colUserName;
+		System.Windows.Forms.ColumnHeader colUserPassword;
+		System.Windows.Forms.ColumnHeader colRegisteredEMail;
+		System.Windows.Forms.ColumnHeader colMessengerName;
+		System.Windows.Forms.Button btnPrint;
+		System.Windows.Forms.Button btnSave;
+		System.Windows.Forms.Button btnDelete;
+		System.Windows.Forms.Button btnNew;
+		System.Windows.Forms.Button btnCopy;
+		System.Windows.Forms.Panel panel1;
+		private Panel panel3;
+		private TableLayoutPanel tableLayoutPanel1;
+		private Button btnUserNameCopy;
+		private Button btnUserPasswordCopy;
+		private Button btnWebsiteGo;
+		private int _fieldCount;
+
+		public messanger()
+		{
+			InitializeComponent();
+
+			_minLicenseType = @global.LicenseType.Full;
+
+			_tableName = "_messanger";
+			_groupID = "messangers";
+			_list = listMessangers;
+
+			colProvider.Name = "colProvider";
+			colAdditional.Name = "colAdditional";
+			colUserName.Name = "colUserName";
+			colUserPassword.Name = "colUserPassword";
+			colRegisteredEMail.Name = "colRegisteredEMail";
+			colMessengerName.Name = "colMessengerName";
+
+			_mlDecor = new MLDecorator(_groupID, "Text", this, colProvider, colAdditional, colUserName, colUserPassword, colRegisteredEMail, colMessengerName);
+
+			_toolTip1.SetToolTip(this.btnUserNameCopy, LangMgr.GetString("toolTips", "loginToClipboard"));
+			_toolTip1.SetToolTip(this.btnUserPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
+			_toolTip1.SetToolTip(this.btnWebsiteGo, LangMgr.GetString("toolTips", "openInBrawser"));
+
+			string[] vl = new string[] { "txtProvider", "txtAdditional", "txtUserName", "txtUserPassword", "txtRegisteredEMail", "txtMessengerName" };
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
+
+			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
+
+			Initialize();
+		}
+
+		private void btnClipboard_Click(object sender, EventArgs e)
+		{
+			string format = DataFormats.Text;
+			Clipboard.SetData(format, ((Control)((Control)sender).Tag).Text);
+		}
+
+		private void btnWebPage_Click(object sender, EventArgs e)
+		{
+			this.OpenBrowser(((Control)((Control)sender).Tag).Text);
+		}
+
+		/// <summary>
+		/// Puts the caption lbl&lt;Field&gt; and the bound control txt/chk&lt;Field&gt; into the next free half row
+		/// of tableLayoutPanel1, a multiline text box into a row of its own
+		/// </summary>
+		private void AddField(Control ctrl, string name, string caption)
+		{
+			TextBox textBox = ctrl as TextBox;
+			if (textBox != null && textBox.Multiline && _fieldCount % 2 == 1)
+			{
+				_fieldCount++;
+			}
+			Label label = new Label();
+			label.AutoSize = true;
+			label.Dock = System.Windows.Forms.DockStyle.Fill;
+			label.Name = "lbl" + name.Substring(3);
+			label.Text = caption;
+			label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			ctrl.Dock = System.Windows.Forms.DockStyle.Fill;
+			ctrl.Name = name;
+			ctrl.TabIndex = _fieldCount;
+			this.tableLayoutPanel1.Controls.Add(label, (_fieldCount % 2) * 4, _fieldCount / 2);
+			this.tableLayoutPanel1.Controls.Add(ctrl, (_fieldCount % 2) * 4 + 1, _fieldCount / 2);
+			_fieldCount++;
+			if (textBox != null && textBox.Multiline)
+			{
+				textBox.MinimumSize = new System.Drawing.Size(0, 48);
+				this.tableLayoutPanel1.SetColumnSpan(textBox, 6);
+				_fieldCount++;
+			}
+		}
+
+		/// <summary>
+		/// Puts a copy-to-clipboard or open-web-page button beside the field added last
+		/// </summary>
+		private void AddFieldButton(Button button, bool toClipboard)
+		{
+			Control field = this.tableLayoutPanel1.Controls[this.tableLayoutPanel1.Controls.Count - 1];
+			TableLayoutPanelCellPosition cell = this.tableLayoutPanel1.GetCellPosition(field);
+			button.FlatAppearance.BorderSize = 0;
+			button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			button.Image = toClipboard ? global::keyremind.Properties.Resources.editcopy2 : global::keyremind.Properties.Resources.agt_forward;
+			button.Name = "btn" + field.Name.Substring(3) + (toClipboard ? "Copy" : "Go");
+			button.Size = new System.Drawing.Size(23, 21);
+			button.TabStop = false;
+			button.Tag = field;
+			button.UseVisualStyleBackColor = true;
+			button.Click += toClipboard ? new EventHandler(this.btnClipboard_Click) : new EventHandler(this.btnWebPage_Click);
+			this.tableLayoutPanel1.Controls.Add(button, cell.Column + 1, cell.Row);
+		}
+
+		private void AddListButton(Button button, string name, string text, Image image)
+		{
+			button.Dock = System.Windows.Forms.DockStyle.Top;
+			button.FlatAppearance.BorderSize = 0;
+			button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			button.Image = image;
+			button.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+			button.Name = name;
+			button.Size = new System.Drawing.Size(67, 58);
+			button.TabIndex = 40 + this.panel1.Controls.Count;
+			button.Text = text;
+			button.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+			button.UseVisualStyleBackColor = true;
+			this.panel1.Controls.Add(button);
+		}
+
+		private void InitializeComponent()
+		{
+			this.gbMessangers = new System.Windows.Forms.GroupBox();
+			this.panel3 = new System.Windows.Forms.Panel();
+			this.listMessangers = new System.Windows.Forms.ListView();
+			this.colProvider = new System.Windows.Forms.ColumnHeader();
+			this.colAdditional = new System.Windows.Forms.ColumnHeader();
+			this.colUserName = new System.Windows.Forms.ColumnHeader();
+			this.colUserPassword = new System.Windows.Forms.ColumnHeader();
+			this.colRegisteredEMail = new System.Windows.Forms.ColumnHeader();
+			this.colMessengerName = new System.Windows.Forms.ColumnHeader();
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.btnDelete = new System.Windows.Forms.Button();
+			this.btnPrint = new System.Windows.Forms.Button();
+			this.btnCopy = new System.Windows.Forms.Button();
+			this.btnNew = new System.Windows.Forms.Button();
+			this.btnSave = new System.Windows.Forms.Button();
+			this.lblMessangerList = new System.Windows.Forms.Label();
+			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+			this.btnUserNameCopy = new System.Windows.Forms.Button();
+			this.btnUserPasswordCopy = new System.Windows.Forms.Button();
+			this.btnWebsiteGo = new System.Windows.Forms.Button();
+			this.gbMessangers.SuspendLayout();
+			this.panel3.SuspendLayout();
+			this.panel1.SuspendLayout();
+			this.tableLayoutPanel1.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// gbMessangers
+			// 
+			this.gbMessangers.Controls.Add(this.panel3);
+			this.gbMessangers.Controls.Add(this.tableLayoutPanel1);
+			this.gbMessangers.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.gbMessangers.Name = "gbMessangers";
+			this.gbMessangers.Size = new System.Drawing.Size(1000, 779);
+			this.gbMessangers.TabStop = false;
+			this.gbMessangers.Text = "Messengers";
+			// 
+			// panel3
+			// 
+			this.panel3.Controls.Add(this.listMessangers);
+			this.panel3.Controls.Add(this.panel1);
+			this.panel3.Controls.Add(this.lblMessangerList);
+			this.panel3.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.panel3.Name = "panel3";
+			this.panel3.TabIndex = 30;
+			// 
+			// listMessangers
+			// 
+			this.listMessangers.BackColor = System.Drawing.Color.White;
+			this.listMessangers.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+				this.colProvider,
+				this.colAdditional,
+				this.colUserName,
+				this.colUserPassword,
+				this.colRegisteredEMail,
+				this.colMessengerName});
+			this.listMessangers.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.listMessangers.GridLines = true;
+			this.listMessangers.Name = "listMessangers";
+			this.listMessangers.TabIndex = 31;
+			this.listMessangers.UseCompatibleStateImageBehavior = false;
+			this.listMessangers.View = System.Windows.Forms.View.Details;
+			this.colProvider.Text = "Provider";
+			this.colProvider.Width = 150;
+			this.colAdditional.Text = "Additional";
+			this.colAdditional.Width = 150;
+			this.colUserName.Text = "Login";
+			this.colUserName.Width = 130;
+			this.colUserPassword.Text = "Password";
+			this.colUserPassword.Width = 130;
+			this.colRegisteredEMail.Text = "Registered e-mail";
+			this.colRegisteredEMail.Width = 180;
+			this.colMessengerName.Text = "Messenger name";
+			this.colMessengerName.Width = 150;
+			// 
+			// panel1
+			// 
+			this.panel1.BackColor = System.Drawing.Color.White;
+			this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.panel1.Dock = System.Windows.Forms.DockStyle.Right;
+			this.panel1.Name = "panel1";
+			this.panel1.Size = new System.Drawing.Size(69, 436);
+			this.AddListButton(this.btnPrint, "btnPrint", "Print", global::keyremind.Properties.Resources.printer32);
+			this.AddListButton(this.btnDelete, "btnDelete", "Delete", global::keyremind.Properties.Resources.delete32);
+			this.AddListButton(this.btnCopy, "btnCopy", "Copy", global::keyremind.Properties.Resources.editcopy1);
+			this.AddListButton(this.btnNew, "btnNew", "New", global::keyremind.Properties.Resources.new32);
+			this.AddListButton(this.btnSave, "btnSave", "Save", global::keyremind.Properties.Resources._3floppy_unmount);
+			// 
+			// lblMessangerList
+			// 
+			this.lblMessangerList.AutoSize = true;
+			this.lblMessangerList.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lblMessangerList.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
+			this.lblMessangerList.Name = "lblMessangerList";
+			this.lblMessangerList.Padding = new System.Windows.Forms.Padding(3, 3, 3, 6);
+			this.lblMessangerList.Text = "Messenger list";
+			// 
+			// tableLayoutPanel1
+			// 
+			this.tableLayoutPanel1.AutoSize = true;
+			this.tableLayoutPanel1.ColumnCount = 8;
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 29F));
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 29F));
+			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+			this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+			this.tableLayoutPanel1.TabIndex = 1;
+			this.AddField(new TextBox(), "txtProvider", "Provider");
+			this.AddField(new TextBox(), "txtAdditional", "Additional");
+			this.AddField(new TextBox(), "txtUserName", "Login");
+			this.AddFieldButton(this.btnUserNameCopy, true);
+			this.AddField(new TextBox(), "txtMessengerName", "Messenger name");
+			this.AddField(new TextBox(), "txtUserPassword", "Password");
+			this.AddFieldButton(this.btnUserPasswordCopy, true);
+			this.AddField(new TextBox(), "txtRegisteredEMail", "Registered e-mail");
+			this.AddField(new TextBox(), "txtWebsite", "Web site");
+			this.AddFieldButton(this.btnWebsiteGo, false);
+			TextBox txtComment = new TextBox();
+			txtComment.Multiline = true;
+			txtComment.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.AddField(txtComment, "txtComment", "Comment");
+			this.tableLayoutPanel1.RowCount = (_fieldCount + 1) / 2;
+			// 
+			// messanger
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.gbMessangers);
+			this.Name = "messanger";
+			this.Size = new System.Drawing.Size(1000, 779);
+			this.gbMessangers.ResumeLayout(false);
+			this.gbMessangers.PerformLayout();
+			this.panel3.ResumeLayout(false);
+			this.panel3.PerformLayout();
+			this.panel1.ResumeLayout(false);
+			this.tableLayoutPanel1.ResumeLayout(false);
+			this.tableLayoutPanel1.PerformLayout();
+			this.ResumeLayout(false);
+		}
+	}
+}
