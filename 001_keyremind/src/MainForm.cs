@@ -82,7 +82,7 @@ namespace keyremind
 			_mlDecor = new MLDecorator( _groupID, "Text", 
 				this, btnHilfe, btnInfo, btnClose, btnMails, btnComputer, btnDomain, btnServer, btnInternet, btnIConnection, 
 				btnMessanger, btnBank, btnHardware, btnSoftware, btnInsAssets, btnInsPersons, btnUser, btnLizenz, btnBackup, 
-				btnRestore, rbTabPage, rbDataBackUP, rbKeyBoxes, rbSettings, btnPassList);
+				btnRestore, rbTabPage, rbDataBackUP, rbKeyBoxes, rbSettings, btnPassList, languages);
 		}
 		
 		/// <summary>

@@ -88,20 +88,19 @@ namespace RegService
 
         public class _LicenseDataTable : DataTable
         {
-            private DataColumn columnID, columnProgram, columnTrialPeriodDays, columnMaxUserPerKey,
-                columnUserMustExist, columnIsDeleted, columnLicenseHash, columnLicense;
+            private DataColumn columnID;
 
             public _LicenseDataTable()
             {
                 TableName = "License";
                 columnID = AddIDColumn(this);
-                columnProgram = AddColumn(this, "Program", typeof(string), null);
-                columnTrialPeriodDays = AddColumn(this, "TrialPeriodDays", typeof(int), null);
-                columnMaxUserPerKey = AddColumn(this, "MaxUserPerKey", typeof(int), null);
-                columnUserMustExist = AddColumn(this, "UserMustExist", typeof(bool), false);
-                columnIsDeleted = AddColumn(this, "IsDeleted", typeof(bool), false);
-                columnLicenseHash = AddColumn(this, "LicenseHash", typeof(string), null);
-                columnLicense = AddColumn(this, "License", typeof(string), null);
+                AddColumn(this, "Program", typeof(string), null);
+                AddColumn(this, "TrialPeriodDays", typeof(int), null);
+                AddColumn(this, "MaxUserPerKey", typeof(int), null);
+                AddColumn(this, "UserMustExist", typeof(bool), false);
+                AddColumn(this, "IsDeleted", typeof(bool), false);
+                AddColumn(this, "LicenseHash", typeof(string), null);
+                AddColumn(this, "License", typeof(string), null);
             }
 
             public DataColumn IDColumn { get { return columnID; } }
@@ -134,15 +133,15 @@ namespace RegService
 
         public class KeyDataTable : DataTable
         {
-            private DataColumn columnID, columnLicenseID, columnKey, columnIsLocked;
+            private DataColumn columnID, columnLicenseID;
 
             public KeyDataTable()
             {
                 TableName = "Key";
                 columnID = AddIDColumn(this);
                 columnLicenseID = AddColumn(this, "LicenseID", typeof(int), null);
-                columnKey = AddColumn(this, "Key", typeof(string), null);
-                columnIsLocked = AddColumn(this, "IsLocked", typeof(bool), false);
+                AddColumn(this, "Key", typeof(string), null);
+                AddColumn(this, "IsLocked", typeof(bool), false);
             }
 
             public DataColumn IDColumn { get { return columnID; } }
@@ -172,18 +171,18 @@ namespace RegService
 
         public class UserDataTable : DataTable
         {
-            private DataColumn columnID, columnKeyID, columnLicense, columnIsLocked, columnUserName, columnEmail, columnAddress;
+            private DataColumn columnKeyID;
 
             public UserDataTable()
             {
                 TableName = "User";
-                columnID = AddIDColumn(this);
+                AddIDColumn(this);
                 columnKeyID = AddColumn(this, "KeyID", typeof(int), null);
-                columnLicense = AddColumn(this, "License", typeof(string), null);
-                columnIsLocked = AddColumn(this, "IsLocked", typeof(bool), false);
-                columnUserName = AddColumn(this, "UserName", typeof(string), null);
-                columnEmail = AddColumn(this, "Email", typeof(string), null);
-                columnAddress = AddColumn(this, "Address", typeof(string), null);
+                AddColumn(this, "License", typeof(string), null);
+                AddColumn(this, "IsLocked", typeof(bool), false);
+                AddColumn(this, "UserName", typeof(string), null);
+                AddColumn(this, "Email", typeof(string), null);
+                AddColumn(this, "Address", typeof(string), null);
             }
 
             public DataColumn KeyIDColumn { get { return columnKeyID; } }
