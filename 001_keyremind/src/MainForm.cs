@@ -460,6 +460,9 @@ namespace keyremind
 				// Opened through the shell, so whatever program is registered for the file type
 				// shows it.
 				ProcessStartInfo info = new ProcessStartInfo(helpFilesPath);
+				// Mono starts no documents through the shell; xdg-open does it there.
+				if (Environment.OSVersion.Platform == PlatformID.Unix)
+					info = new ProcessStartInfo("xdg-open", "\"" + helpFilesPath.Replace('\\', '/') + "\"");
 				Process.Start(info);
 			}
 			else

@@ -408,7 +408,7 @@ namespace keyremind
 			this.lstCards.FullRowSelect = true;
 			this.lstCards.GridLines = true;
 			this.lstCards.HideSelection = false;
-			this.lstCards.MinimumSize = new System.Drawing.Size(0, 50);
+			this.lstCards.Size = new System.Drawing.Size(400, 60);
 			this.lstCards.MultiSelect = false;
 			this.lstCards.Name = "lstCards";
 			this.lstCards.View = System.Windows.Forms.View.Details;

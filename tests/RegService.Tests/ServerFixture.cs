@@ -22,7 +22,7 @@ namespace RegService.Tests
 
         public ServerFixture()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
+            string root = Path.GetDirectoryName(new Uri(typeof(ServerFixture).Assembly.CodeBase).LocalPath);
             while (!File.Exists(Path.Combine(root, "keyremind.sln")))
                 root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
             _script = Path.Combine(root, "003_RegService", "run-server.sh");

@@ -8,11 +8,14 @@ using keyremind.@global;
 using keyremind.Properties;
 using Xunit;
 
+// Storage, LangMgr, License and Settings are static and shared by every test of this assembly: no two
+// tests may run at the same time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace keyremind.Tests
 {
     /// <summary>
-    /// Storage, LangMgr and Settings are static: the tests that use them run one after another in this
-    /// collection, each with its own data folder.
+    /// The tests of the data layer; each one that touches Storage uses its own data folder.
     /// </summary>
     [CollectionDefinition("keyremind data")]
     public class DataCollection { }
@@ -102,7 +105,9 @@ namespace keyremind.Tests
             Directory.CreateDirectory(dir);
             File.Delete(Path.Combine(dir, "en.xml"));
             File.WriteAllText(deFile, original.Replace("<Msg id=\"Error\">Fehler</Msg>", "<Msg id=\"Error\">Fehler!</Msg>"));
-            AppDomain domain = AppDomain.CreateDomain("languages", null, AppDomain.CurrentDomain.SetupInformation);
+            AppDomainSetup setup = AppDomain.CurrentDomain.SetupInformation;
+            setup.ApplicationBase = Path.GetDirectoryName(typeof(DataTests).Assembly.Location);
+            AppDomain domain = AppDomain.CreateDomain("languages", null, setup);
             try
             {
                 domain.SetData("folder", NewFolder());

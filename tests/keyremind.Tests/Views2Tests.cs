@@ -69,12 +69,15 @@ namespace keyremind.Tests
             timer.Start();
         }
 
-        // The new record: its list field and a choice in every combo box
+        // The new record: its list field and a choice in every combo box, which a new record leaves open
         private static void Fill(BasePage view, string field, string text, int choice)
         {
             view.Controls.Find("txt" + field, true)[0].Text = text;
             foreach (ComboBox combo in FindAll<ComboBox>(view).Where(c => c.Name.EndsWith("ID")))
+            {
+                Assert.True(combo.SelectedValue == null || combo.SelectedValue is DBNull, combo.Name);
                 combo.SelectedIndex = choice;
+            }
         }
 
         [Theory]
@@ -95,9 +98,9 @@ namespace keyremind.Tests
                 string a = "A" + Guid.NewGuid().ToString("N"), b = "B" + Guid.NewGuid().ToString("N");
 
                 Click(view, "btnNew");
-                Fill(view, field, a, 0);
+                Fill(view, field, a, 1);
                 Click(view, "btnNew");
-                Fill(view, field, b, 1);
+                Fill(view, field, b, 2);
                 Click(view, "btnSave");
                 Click(view, "btnCopy");
                 view.Controls.Find("txt" + field, true)[0].Text = b + "copy";
@@ -120,6 +123,14 @@ namespace keyremind.Tests
 
                 Assert.Empty(table.Select(field + " = '" + a + "'"));
                 Assert.DoesNotContain(a, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+
+                // the search, from behind the licence check
+                SearchControl search = (SearchControl)view.Controls.Find("SearchControl", true)[0];
+                search.Enabled = true;
+                search.cbFields.SelectedItem = search.cbFields.Items.Cast<Helpers.SearchPair>().Single(p => p.ID == field);
+                search.txtSearch.Text = b;
+                search.btnSearch.PerformClick();
+                Assert.Equal(new[] { b, b + "copy" }, list.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t));
             }
         }
 
@@ -136,7 +147,7 @@ namespace keyremind.Tests
                 foreach (string price in new[] { "10.50", "4.25" })
                 {
                     Click(view, "btnNew");
-                    Fill(view, "ProductName", "P" + price, 0);
+                    Fill(view, "ProductName", "P" + price, 1);
                     view.Controls.Find("txtPrice", true)[0].Text = price;
                 }
                 Click(view, "btnSave");

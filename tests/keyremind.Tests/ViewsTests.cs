@@ -4,11 +4,12 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using keyremind;
+using Microsoft.Reporting.WinForms;
 using Xunit;
 
 namespace keyremind.Tests
 {
-    [Collection("storage")]
+    [Collection("keyremind data")]
     public class ViewsTests
     {
         public ViewsTests()
@@ -54,21 +55,18 @@ namespace keyremind.Tests
             Application.DoEvents();
         }
 
-        // DeleteItem asks with a MessageBox; a timer answers it with Yes.
-        private static void AnswerNextMessageBoxYes(Form host)
+        // Answers the next modal dialog (the delete question, the report).
+        private static void OnNextDialog(Form host, Action<Form> answer)
         {
             Timer timer = new Timer();
             timer.Interval = 100;
             timer.Tick += delegate
             {
-                foreach (Form form in Application.OpenForms)
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != host && f.Modal);
+                if (dialog != null)
                 {
-                    if (form != host && form.Modal)
-                    {
-                        timer.Stop();
-                        form.DialogResult = DialogResult.Yes;
-                        return;
-                    }
+                    timer.Stop();
+                    answer(dialog);
                 }
             };
             timer.Start();
@@ -108,11 +106,33 @@ namespace keyremind.Tests
 
                 foreach (ListViewItem item in list.Items)
                     item.Selected = item.Text == a;
-                AnswerNextMessageBoxYes(host);
+                OnNextDialog(host, dialog => dialog.DialogResult = DialogResult.Yes);
                 Click(view, "btnDelete");
 
                 Assert.Empty(table.Select(field + " = '" + a + "'"));
                 Assert.DoesNotContain(a, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+
+                // the print gets the list under the reports table's field names
+                DataTable printed = null;
+                OnNextDialog(host, report =>
+                {
+                    ReportViewer viewer = (ReportViewer)report.Controls.Find("rptViewer", true)[0];
+                    printed = ((DataView)((BindingSource)viewer.LocalReport.DataSources.First(d => d.Name == "reports_" + tableName).Value).List).Table;
+                    report.Close();
+                });
+                Click(view, "btnPrint");
+                Assert.Equal(list.Items.Count, printed.Rows.Count);
+                DataTable reportTable = new reports().Tables[tableName];
+                if (reportTable != null)
+                    Assert.Equal(reportTable.Columns.Cast<DataColumn>().Select(c => c.ColumnName), printed.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+
+                // the search, from behind the licence check
+                SearchControl search = (SearchControl)Find(view, "SearchControl");
+                search.Enabled = true;
+                search.cbFields.SelectedItem = search.cbFields.Items.Cast<Helpers.SearchPair>().Single(p => p.ID == field);
+                search.txtSearch.Text = b;
+                search.btnSearch.PerformClick();
+                Assert.Equal(new[] { b, b + "copy" }, list.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t));
             }
         }
 
