@@ -309,7 +309,11 @@ namespace keyremind
         {
             if (!String.IsNullOrEmpty(url))
             {
-                System.Diagnostics.Process.Start(url);
+                // Mono opens no address through the shell; xdg-open does it there.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + url + "\"");
+                else
+                    System.Diagnostics.Process.Start(url);
             }
         }
 

@@ -193,7 +193,7 @@ namespace keyremind
 				DialogResult result = lg.ShowDialog( this );
 				switch(result){
 							case DialogResult.Cancel:
-							Application.Exit();
+							Environment.Exit(0);    // Application.Exit disposes the window that Application.Run is about to show (Mono)
 							
 							Location = new Point( 4096, 4096 );  // dirty hack
 							ask = false;

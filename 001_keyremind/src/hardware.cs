@@ -73,16 +73,22 @@ namespace keyremind
 				base.Print();
 				return;
 			}
+			// the chooser starts with the list and leaves the domain view's last choice as it was
+			int domainChoice = domainChooseReport._reportType;
+			domainChooseReport._reportType = 1;
 			domainChooseReport chooser = new domainChooseReport();
 			chooser.StartPosition = FormStartPosition.CenterParent;
 			chooser.Text = LangMgr.GetString(_groupID, "winPrint");
 			chooser.rbDomainList.Text = LangMgr.GetString(_groupID, "rbList");
 			chooser.rbOneDomain.Text = LangMgr.GetString(_groupID, "rbPrices");
-			if (chooser.ShowDialog(this) == DialogResult.OK)
+			DialogResult result = chooser.ShowDialog(this);
+			int reportType = domainChooseReport._reportType;
+			domainChooseReport._reportType = domainChoice;
+			if (result == DialogResult.OK)
 			{
 				show_report._isDomain = false;
 				show_report._domainRepType = 0;
-				show_report._reportType = domainChooseReport._reportType;
+				show_report._reportType = reportType;
 				show_report._list = _list;
 				show_report._tableName = _tableName;
 				show_report._currentList = DataList;

@@ -26,6 +26,7 @@ namespace keyremind.Tests
             Directory.CreateDirectory(folder);
             Environment.SetEnvironmentVariable("APPDATA", folder);
             keyremind.Properties.Settings.Default.dataBaseFolder = folder;
+            Storage.Reopen();
             SetLicense(LicenseType.Restricted);
         }
 
@@ -291,6 +292,7 @@ namespace keyremind.Tests
                 DataRow kept = Storage.Data._domain.NewRow();
                 kept["DomainName"] = "kept.example";
                 Storage.Data._domain.Rows.Add(kept);
+                Storage.Save();
                 string password = "pw";
                 Action<Form> select = d => { ((selectFileAndEnterPassword)d).txtFileName.Text = zip; ((selectFileAndEnterPassword)d).txtPassword.Text = password; Reply(d, DialogResult.OK); };
 
@@ -330,6 +332,23 @@ namespace keyremind.Tests
                     keyremind.Properties.Settings.Default.Reload();
                     Assert.Equal(id, keyremind.Properties.Settings.Default.defaultLanguage);
                 }
+            }
+            finally
+            {
+                Stop(main);
+            }
+        }
+
+        [Fact]
+        public void InfoShowsTheAboutBoxWithTheVersion()
+        {
+            MainForm main = Start();
+            try
+            {
+                string version = null;
+                Answer(d => { version = Find(d, "lblVersion").Text; Reply(d, DialogResult.OK); });
+                Click(Get<Control>(main, "btnInfo"));
+                Assert.Equal(string.Format(LangMgr.GetString("about", "versionFormat"), "2.0.0.0"), version);
             }
             finally
             {

@@ -52,14 +52,17 @@ namespace keyremind.Tests
             Application.DoEvents();
         }
 
-        // Answers the next modal dialog (the delete question, the print choice, the report).
+        // Answers the next modal dialog (the delete question, the print choice, the report) within 10 s.
         private static void OnNextDialog<T>(Form host, Action<T> answer) where T : Form
         {
             Timer timer = new Timer();
             timer.Interval = 100;
+            int ticks = 0;
             timer.Tick += delegate
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f != host && f.Modal);
+                if (++ticks > 100)
+                    timer.Stop();
+                T dialog = Application.OpenForms.OfType<T>().LastOrDefault(f => f != host && f.Modal && f.Visible);
                 if (dialog != null)
                 {
                     timer.Stop();
