@@ -37,15 +37,12 @@ namespace keyremind.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://license.example/regservice/regservice.asmx")]
         public string webServiceUrl {
             get {
                 return ((string)(this["webServiceUrl"]));
-            }
-            set {
-                this["webServiceUrl"] = value;
             }
         }
     }
