@@ -10,7 +10,7 @@ namespace keyremind
 {
     using keyremind.interfaces;
 
-    class BasePage : UserControl, IPage
+    partial class BasePage : UserControl, IPage
     {
         /// <summary>
         /// MultiLanguage Decorator

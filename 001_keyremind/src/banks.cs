@@ -45,10 +45,12 @@ namespace keyremind
 		private TextBox txtCardControlNumber;
 		private Button btnAddCard;
 		private Button btnDelCard;
-		private int _fieldCount;
 
 		public banks()
 		{
+			_wideColumnSpan = 7;
+			_shortDatePickers = true;
+			_visualStyleButtons = false;
 			InitializeComponent();
 
 			_minLicenseType = @global.LicenseType.Full;
@@ -152,90 +154,6 @@ namespace keyremind
 			}
 		}
 
-		private void btnClipboard_Click(object sender, EventArgs e)
-		{
-			Clipboard.SetData(DataFormats.Text, ((Control)((Control)sender).Tag).Text);
-		}
-
-		private void btnWebPage_Click(object sender, EventArgs e)
-		{
-			this.OpenBrowser(((Control)((Control)sender).Tag).Text);
-		}
-
-		/// <summary>
-		/// Puts the caption lbl&lt;Field&gt; and the field into the next free half row of
-		/// tableLayoutPanel1, a multiline text box or the cards into a row of its own
-		/// </summary>
-		private void AddField(Control ctrl, string name, string caption)
-		{
-			TextBox textBox = ctrl as TextBox;
-			bool wide = (textBox != null && textBox.Multiline) || ctrl is TableLayoutPanel;
-			if (wide && _fieldCount % 2 == 1)
-			{
-				_fieldCount++;
-			}
-			DateTimePicker picker = ctrl as DateTimePicker;
-			if (picker != null)
-			{
-				picker.Format = DateTimePickerFormat.Short;
-				picker.ShowCheckBox = true;
-			}
-			Label label = new Label();
-			label.AutoSize = true;
-			label.Dock = DockStyle.Fill;
-			label.Name = "lbl" + name.Substring(3);
-			label.Text = caption;
-			label.TextAlign = ContentAlignment.MiddleLeft;
-			ctrl.Dock = DockStyle.Fill;
-			ctrl.Name = name;
-			ctrl.TabIndex = _fieldCount;
-			this.tableLayoutPanel1.Controls.Add(label, (_fieldCount % 2) * 4, _fieldCount / 2);
-			this.tableLayoutPanel1.Controls.Add(ctrl, (_fieldCount % 2) * 4 + 1, _fieldCount / 2);
-			_fieldCount++;
-			if (wide)
-			{
-				ctrl.MinimumSize = new Size(0, 48);
-				this.tableLayoutPanel1.SetColumnSpan(ctrl, 7);
-				_fieldCount++;
-			}
-		}
-
-		/// <summary>
-		/// Puts a copy-to-clipboard or open-web-page button beside the field added last
-		/// </summary>
-		private void AddFieldButton(string toolTipID)
-		{
-			Button button = new Button();
-			bool toClipboard = toolTipID != "openInBrawser";
-			Control field = this.tableLayoutPanel1.Controls[this.tableLayoutPanel1.Controls.Count - 1];
-			TableLayoutPanelCellPosition cell = this.tableLayoutPanel1.GetCellPosition(field);
-			button.FlatAppearance.BorderSize = 0;
-			button.FlatStyle = FlatStyle.Flat;
-			button.Image = toClipboard ? global::keyremind.Properties.Resources.editcopy2 : global::keyremind.Properties.Resources.agt_forward;
-			button.Name = "btn" + field.Name.Substring(3) + (toClipboard ? "Copy" : "Go");
-			button.Size = new Size(23, 21);
-			button.TabStop = false;
-			button.Tag = field;
-			button.Click += toClipboard ? new EventHandler(this.btnClipboard_Click) : new EventHandler(this.btnWebPage_Click);
-			_toolTip1.SetToolTip(button, LangMgr.GetString("toolTips", toolTipID));
-			this.tableLayoutPanel1.Controls.Add(button, cell.Column + 1, cell.Row);
-		}
-
-		private void AddListButton(Button button, string name, string text, Image image)
-		{
-			button.Dock = DockStyle.Top;
-			button.FlatAppearance.BorderSize = 0;
-			button.FlatStyle = FlatStyle.Flat;
-			button.Image = image;
-			button.ImageAlign = ContentAlignment.TopCenter;
-			button.Name = name;
-			button.Size = new Size(67, 58);
-			button.TabIndex = 40 + this.panel1.Controls.Count;
-			button.Text = text;
-			button.TextAlign = ContentAlignment.BottomCenter;
-			this.panel1.Controls.Add(button);
-		}
-
 		private void InitializeComponent()
 		{
 			this.gbBanks = new System.Windows.Forms.GroupBox();
@@ -247,6 +165,7 @@ namespace keyremind
 			this.colUserName = new System.Windows.Forms.ColumnHeader();
 			this.colUserPassword = new System.Windows.Forms.ColumnHeader();
 			this.panel1 = new System.Windows.Forms.Panel();
+			this._listButtonPanel = this.panel1;
 			this.btnDelete = new System.Windows.Forms.Button();
 			this.btnPrint = new System.Windows.Forms.Button();
 			this.btnCopy = new System.Windows.Forms.Button();
@@ -254,6 +173,7 @@ namespace keyremind
 			this.btnSave = new System.Windows.Forms.Button();
 			this.lblBankList = new System.Windows.Forms.Label();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+			this._fieldTable = this.tableLayoutPanel1;
 			this.cmbCurrencyID = new System.Windows.Forms.ComboBox();
 			this.tlpCards = new System.Windows.Forms.TableLayoutPanel();
 			this.lstCards = new System.Windows.Forms.ListView();

@@ -30,10 +30,11 @@ namespace keyremind
 		private TableLayoutPanel tableLayoutPanel1;
 		private ComboBox cmbInsuranceTypeID;
 		private ComboBox cmbPaymentPeriodID;
-		private int _fieldCount;
 
 		public insurancePersons()
 		{
+			_shortDatePickers = true;
+			_visualStyleButtons = false;
 			InitializeComponent();
 
 			_minLicenseType = @global.LicenseType.Full;
@@ -65,58 +66,6 @@ namespace keyremind
 			Initialize();
 		}
 
-		/// <summary>
-		/// Puts the caption lbl&lt;Field&gt; and the field into the next free half row of
-		/// tableLayoutPanel1, a multiline text box into a row of its own
-		/// </summary>
-		private void AddField(Control ctrl, string name, string caption)
-		{
-			TextBox textBox = ctrl as TextBox;
-			if (textBox != null && textBox.Multiline && _fieldCount % 2 == 1)
-			{
-				_fieldCount++;
-			}
-			DateTimePicker picker = ctrl as DateTimePicker;
-			if (picker != null)
-			{
-				picker.Format = DateTimePickerFormat.Short;
-				picker.ShowCheckBox = true;
-			}
-			Label label = new Label();
-			label.AutoSize = true;
-			label.Dock = DockStyle.Fill;
-			label.Name = "lbl" + name.Substring(3);
-			label.Text = caption;
-			label.TextAlign = ContentAlignment.MiddleLeft;
-			ctrl.Dock = DockStyle.Fill;
-			ctrl.Name = name;
-			ctrl.TabIndex = _fieldCount;
-			this.tableLayoutPanel1.Controls.Add(label, (_fieldCount % 2) * 4, _fieldCount / 2);
-			this.tableLayoutPanel1.Controls.Add(ctrl, (_fieldCount % 2) * 4 + 1, _fieldCount / 2);
-			_fieldCount++;
-			if (textBox != null && textBox.Multiline)
-			{
-				textBox.MinimumSize = new Size(0, 48);
-				this.tableLayoutPanel1.SetColumnSpan(textBox, 6);
-				_fieldCount++;
-			}
-		}
-
-		private void AddListButton(Button button, string name, string text, Image image)
-		{
-			button.Dock = DockStyle.Top;
-			button.FlatAppearance.BorderSize = 0;
-			button.FlatStyle = FlatStyle.Flat;
-			button.Image = image;
-			button.ImageAlign = ContentAlignment.TopCenter;
-			button.Name = name;
-			button.Size = new Size(67, 58);
-			button.TabIndex = 40 + this.panel1.Controls.Count;
-			button.Text = text;
-			button.TextAlign = ContentAlignment.BottomCenter;
-			this.panel1.Controls.Add(button);
-		}
-
 		private void InitializeComponent()
 		{
 			this.gbInsurancePersons = new System.Windows.Forms.GroupBox();
@@ -128,6 +77,7 @@ namespace keyremind
 			this.colPoliceNum = new System.Windows.Forms.ColumnHeader();
 			this.colInsurerName = new System.Windows.Forms.ColumnHeader();
 			this.panel1 = new System.Windows.Forms.Panel();
+			this._listButtonPanel = this.panel1;
 			this.btnDelete = new System.Windows.Forms.Button();
 			this.btnPrint = new System.Windows.Forms.Button();
 			this.btnCopy = new System.Windows.Forms.Button();
@@ -135,6 +85,7 @@ namespace keyremind
 			this.btnSave = new System.Windows.Forms.Button();
 			this.lblInsurancePersonsList = new System.Windows.Forms.Label();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+			this._fieldTable = this.tableLayoutPanel1;
 			this.cmbInsuranceTypeID = new System.Windows.Forms.ComboBox();
 			this.cmbPaymentPeriodID = new System.Windows.Forms.ComboBox();
 			this.gbInsurancePersons.SuspendLayout();

@@ -28,7 +28,6 @@ namespace keyremind
 		private Button btnUserNameCopy;
 		private Button btnWebpageGo;
 		private Button btnUserPasswordCopy;
-		private int _fieldCount;
 
 		public passwords()
 		{
@@ -58,83 +57,6 @@ namespace keyremind
 			Initialize();
 		}
 
-		private void btnClipboard_Click(object sender, EventArgs e)
-		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, ((Control)((Control)sender).Tag).Text);
-		}
-
-		private void btnWebPage_Click(object sender, EventArgs e)
-		{
-			this.OpenBrowser(((Control)((Control)sender).Tag).Text);
-		}
-
-		/// <summary>
-		/// Puts the caption lbl&lt;Field&gt; and the bound control txt/chk&lt;Field&gt; into the next free half row
-		/// of tableLayoutPanel1, a multiline text box into a row of its own
-		/// </summary>
-		private void AddField(Control ctrl, string name, string caption)
-		{
-			TextBox textBox = ctrl as TextBox;
-			if (textBox != null && textBox.Multiline && _fieldCount % 2 == 1)
-			{
-				_fieldCount++;
-			}
-			Label label = new Label();
-			label.AutoSize = true;
-			label.Dock = System.Windows.Forms.DockStyle.Fill;
-			label.Name = "lbl" + name.Substring(3);
-			label.Text = caption;
-			label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			ctrl.Dock = System.Windows.Forms.DockStyle.Fill;
-			ctrl.Name = name;
-			ctrl.TabIndex = _fieldCount;
-			this.tableLayoutPanel1.Controls.Add(label, (_fieldCount % 2) * 4, _fieldCount / 2);
-			this.tableLayoutPanel1.Controls.Add(ctrl, (_fieldCount % 2) * 4 + 1, _fieldCount / 2);
-			_fieldCount++;
-			if (textBox != null && textBox.Multiline)
-			{
-				textBox.MinimumSize = new System.Drawing.Size(0, 48);
-				this.tableLayoutPanel1.SetColumnSpan(textBox, 6);
-				_fieldCount++;
-			}
-		}
-
-		/// <summary>
-		/// Puts a copy-to-clipboard or open-web-page button beside the field added last
-		/// </summary>
-		private void AddFieldButton(Button button, bool toClipboard)
-		{
-			Control field = this.tableLayoutPanel1.Controls[this.tableLayoutPanel1.Controls.Count - 1];
-			TableLayoutPanelCellPosition cell = this.tableLayoutPanel1.GetCellPosition(field);
-			button.FlatAppearance.BorderSize = 0;
-			button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			button.Image = toClipboard ? global::keyremind.Properties.Resources.editcopy2 : global::keyremind.Properties.Resources.agt_forward;
-			button.Name = "btn" + field.Name.Substring(3) + (toClipboard ? "Copy" : "Go");
-			button.Size = new System.Drawing.Size(23, 21);
-			button.TabStop = false;
-			button.Tag = field;
-			button.UseVisualStyleBackColor = true;
-			button.Click += toClipboard ? new EventHandler(this.btnClipboard_Click) : new EventHandler(this.btnWebPage_Click);
-			this.tableLayoutPanel1.Controls.Add(button, cell.Column + 1, cell.Row);
-		}
-
-		private void AddListButton(Button button, string name, string text, Image image)
-		{
-			button.Dock = System.Windows.Forms.DockStyle.Top;
-			button.FlatAppearance.BorderSize = 0;
-			button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			button.Image = image;
-			button.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-			button.Name = name;
-			button.Size = new System.Drawing.Size(67, 58);
-			button.TabIndex = 40 + this.panel1.Controls.Count;
-			button.Text = text;
-			button.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-			button.UseVisualStyleBackColor = true;
-			this.panel1.Controls.Add(button);
-		}
-
 		private void InitializeComponent()
 		{
 			this.gbPasswords = new System.Windows.Forms.GroupBox();
@@ -144,6 +66,7 @@ namespace keyremind
 			this.colUserPassword = new System.Windows.Forms.ColumnHeader();
 			this.colWebpage = new System.Windows.Forms.ColumnHeader();
 			this.panel1 = new System.Windows.Forms.Panel();
+			this._listButtonPanel = this.panel1;
 			this.btnDelete = new System.Windows.Forms.Button();
 			this.btnPrint = new System.Windows.Forms.Button();
 			this.btnCopy = new System.Windows.Forms.Button();
@@ -151,6 +74,7 @@ namespace keyremind
 			this.btnSave = new System.Windows.Forms.Button();
 			this.lblPasswordList = new System.Windows.Forms.Label();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+			this._fieldTable = this.tableLayoutPanel1;
 			this.btnUserNameCopy = new System.Windows.Forms.Button();
 			this.btnWebpageGo = new System.Windows.Forms.Button();
 			this.btnUserPasswordCopy = new System.Windows.Forms.Button();
