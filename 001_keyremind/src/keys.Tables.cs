@@ -49,7 +49,20 @@ namespace keyremind
         protected keys(SerializationInfo info, StreamingContext context) : base(info, context, false)
         {
             InitClass();
+            // the columns take the types the file was saved with (1.x: text dates, which DBUpdater converts)
+            DataSet ds = new DataSet();
+            ds.ReadXmlSchema(new StringReader((string)info.GetValue("XmlSchema", typeof(string))));
+            foreach (DataTable table in ds.Tables)
+                foreach (DataColumn column in table.Columns)
+                    if (Tables.Contains(table.TableName) && Tables[table.TableName].Columns.Contains(column.ColumnName))
+                        Tables[table.TableName].Columns[column.ColumnName].DataType = column.DataType;
+            // files saved before _bank__card had its constraint may hold the cards of a deleted bank: they go with it
+            EnforceConstraints = false;
             GetSerializationData(info, context);
+            foreach (_cardRow card in _card.Select())
+                if (card._bankRow == null)
+                    card.Delete();
+            EnforceConstraints = true;
         }
 
         [DebuggerNonUserCode] public _bankDataTable _bank { get { return table_bank; } }
@@ -113,7 +126,7 @@ namespace keyremind
             Tables.Add(tableMLLang = new MLLangDataTable());
             Tables.Add(table_passwordsList = new _passwordsListDataTable());
             Relations.Add(new DataRelation("_currency__bank", table_currency.CurrencyIDColumn, table_bank.CurrencyIDColumn, false));
-            Relations.Add(new DataRelation("_bank__card", table_bank.BankIDColumn, table_card.BankIDColumn, false));
+            Relations.Add(new DataRelation("_bank__card", table_bank.BankIDColumn, table_card.BankIDColumn));
             Relations.Add(new DataRelation("_connectedComputer__computer", table_connectedComputer.ComputerIDColumn, table_computer.ComputerIDColumn, false));
             Relations.Add(new DataRelation("_hardwareType__hardware", table_hardwareType.TypeIDColumn, table_hardware.TypeIDColumn, false));
             Relations.Add(new DataRelation("_insuranceAssetsType__insuranceAssets", table_insuranceAssetsType.InsuranceTypeIDColumn, table_insuranceAssets.InsuranceTypeIDColumn, false));

@@ -52,11 +52,19 @@ namespace keyremind.Tests
                 mail.MailAddress = "info@example.ch";
                 mail["SecureConSPA"] = mail["SSLConnection"] = mail["Forwarder"] = false;
                 Storage.Data._mail.Rows.Add(mail);
+                keys._bankRow bank = (keys._bankRow)Storage.Data._bank.NewRow();
+                Storage.Data._bank.Rows.Add(bank);
+                Storage.Data._card.Rows.Add(null, "4111", new DateTime(2020, 1, 2), "Visa", bank.BankID);
                 Storage.Save();
                 Assert.Equal(DataRowState.Added, mail.RowState);
 
                 Storage.Reopen();
                 Assert.Equal("info@example.ch", Storage.Data._mail[0].MailAddress);
+                Assert.Equal("4111", Assert.Single(Storage.Data._bank[0].Get_cardRows()).CardNumber);
+                Assert.Equal("Error", Storage.Data.MLString.FindByLangIDGroupIdID("en", "common", "Error").String);
+                keys._bankRow added = (keys._bankRow)Storage.Data._bank.NewRow();
+                Storage.Data._bank.Rows.Add(added);
+                Assert.Equal(bank.BankID + 1, added.BankID);
                 Assert.Equal(2, reopened);
             }
             finally
@@ -65,29 +73,41 @@ namespace keyremind.Tests
             }
         }
 
+        /// <summary>
+        /// A data file of version 1.0, saved before _bank__card had its constraint: text dates as typed, a card of a
+        /// deleted bank.
+        /// </summary>
         [Fact]
         public void DBUpdaterBringsVersion1DomainDatesToDateTime()
         {
+            Settings.Default.dataBaseFolder = NewFolder();
             keys old = new keys();
             foreach (string column in new[] { "DomainRegValidUntil", "ProviderOrderDate", "ProviderOrderValidUntil" })
             {
                 old._domain.Columns.Remove(column);
                 old._domain.Columns.Add(column, typeof(string));
             }
+            old.EnforceConstraints = false;
             old._version.Rows.Add(1, 0);
             DataRow domain = old._domain.NewRow();
             domain["DomainName"] = "example.ch";
-            domain["DomainRegValidUntil"] = new DateTime(2011, 5, 31).ToString();
+            domain["DomainRegValidUntil"] = "2010-03-01";
+            domain["ProviderOrderDate"] = "bald";
             old._domain.Rows.Add(domain);
+            old._card.Rows.Add(null, "4111", DateTime.Today, "Visa", 7);
+            Directory.CreateDirectory(Settings.Default.dataBaseFolder);
+            common.SecurityStorageManager.Save(old, Storage.DataFileName);
 
-            keys updated = (keys)DBUpdater.Update(old);
+            Storage.Reopen();
 
-            Assert.Equal(new[] { 2, 0 }, new[] { updated._version[0].major, updated._version[0].minor });
-            Assert.Equal(typeof(DateTime), updated._domain.Columns["DomainRegValidUntil"].DataType);
-            DataRow kept = updated._domain.Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 2, 0 }, new[] { Storage.Data._version[0].major, Storage.Data._version[0].minor });
+            Assert.Equal(typeof(DateTime), Storage.Data._domain.DomainRegValidUntilColumn.DataType);
+            DataRow kept = Storage.Data._domain.Rows.Cast<DataRow>().Single();
             Assert.Equal("example.ch", kept["DomainName"]);
-            Assert.Equal(new DateTime(2011, 5, 31), kept["DomainRegValidUntil"]);
-            Assert.Equal(DBNull.Value, kept["ProviderOrderDate"]);
+            Assert.Equal(new DateTime(2010, 3, 1), kept["DomainRegValidUntil"]);
+            Assert.Equal(DateTime.Today, ((DateTime)kept["ProviderOrderDate"]).Date);
+            Assert.Equal(DBNull.Value, kept["ProviderOrderValidUntil"]);
+            Assert.Equal(0, Storage.Data._card.Count);
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using keyremind;
 using Xunit;
 
@@ -35,40 +34,19 @@ namespace keyremind.Tests
             return ds;
         }
 
-        private static void AssertRelationsAndLookups(keys ds)
+        [Fact]
+        public void RelationsAndFindByKeyServeTheViews()
         {
+            keys ds = NewData();
             keys._bankRow bankB = (keys._bankRow)ds._bank.Select("BankName='Bank B'")[0];
             Assert.Equal("4111", Assert.Single(bankB.Get_cardRows()).CardNumber);
             Assert.Empty(((keys._bankRow)ds._bank.Select("BankName='Bank A'")[0]).Get_cardRows());
             Assert.Equal("Printer", ((keys._hardwareRow)ds._hardware.Rows[0])._hardwareTypeRow.TypeName);
             Assert.Equal("Open", ds.MLString.FindByLangIDGroupIdID("en", "common", "open").String);
             Assert.Null(ds.MLString.FindByLangIDGroupIdID("de", "common", "open"));
-        }
 
-        [Fact]
-        public void RelationsAndFindByKeyServeTheViews()
-        {
-            AssertRelationsAndLookups(NewData());
-        }
-
-        [Fact]
-        public void SavedDataComesBackTypedAndKeepsNumbering()
-        {
-            string file = Path.GetTempFileName();
-            try
-            {
-                common.SecurityStorageManager.Save(NewData(), file);
-                keys ds = common.SecurityStorageManager.Load<keys>(file);
-
-                AssertRelationsAndLookups(ds);
-                keys._bankRow added = (keys._bankRow)ds._bank.NewRow();
-                ds._bank.Rows.Add(added);
-                Assert.Equal(2, added.BankID);
-            }
-            finally
-            {
-                File.Delete(file);
-            }
+            bankB.Delete();
+            Assert.Equal(0, ds._card.Count);
         }
     }
 }
