@@ -77,7 +77,15 @@ namespace RegClient
 
             byte[] licKey = Utils.ComputeHash(licenseKey, _bytes);
             RegErrors error;
-            byte[] registered = new RegServiceProxy(webServiceUrl).Register(Pack(docLic, licKey), out error);
+            byte[] registered;
+            try
+            {
+                registered = new RegServiceProxy(webServiceUrl).Register(Pack(docLic, MachineKey, licKey), out error);
+            }
+            catch (Exception)
+            {
+                return RegErrors.WrongLicenseData;
+            }
             if (error != RegErrors.None)
             {
                 return error;
@@ -109,7 +117,7 @@ namespace RegClient
 
             try
             {
-                RegErrors error = new RegServiceProxy(webServiceUrl).Deactivate(Pack(docLic, Utils.ComputeHash(key, _bytes)));
+                RegErrors error = new RegServiceProxy(webServiceUrl).Deactivate(Pack(docLic, MachineKey, Utils.ComputeHash(key, _bytes)));
                 if (error == RegErrors.None)
                 {
                     File.WriteAllBytes(licenseFile, defaultLicense);
@@ -164,9 +172,8 @@ namespace RegClient
         /// <summary>
         /// the license as the service reads it: encrypted license, machine key and license key hash
         /// </summary>
-        private static byte[] Pack(XmlDocument docLic, byte[] licKey)
+        internal static byte[] Pack(XmlDocument docLic, byte[] machineKey, byte[] licKey)
         {
-            byte[] machineKey = MachineKey;
             using (MemoryStream ms = new MemoryStream())
             {
                 common.SecurityStorageManager.Save(new object[] { Utils.Encrypt(docLic.OuterXml, machineKey, licKey), machineKey, licKey }, ms);

@@ -4,7 +4,7 @@ using System.IO;
 using System.Text;
 using Xunit;
 
-namespace keyremind.Tests
+namespace Libraries.Tests
 {
     public class SecurityStorageManagerTests
     {

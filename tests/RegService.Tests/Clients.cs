@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Net;
@@ -9,97 +8,9 @@ using System.Text.RegularExpressions;
 using System.Web.Services;
 using System.Web.Services.Description;
 using System.Web.Services.Protocols;
-using System.Xml;
-using System.Xml.Serialization;
-using common;
-using RegCommon;
 
 namespace RegService.Tests
 {
-    /// <summary>SOAP proxy of RegService.asmx, as the licence client calls it</summary>
-    [WebServiceBinding(Name = "RegServiceSoap", Namespace = "http://regservice.org/")]
-    public class RegServiceProxy : SoapHttpClientProtocol
-    {
-        public RegServiceProxy(string url)
-        {
-            Url = url;
-        }
-
-        [SoapDocumentMethod("http://regservice.org/Register", RequestNamespace = "http://regservice.org/",
-            ResponseNamespace = "http://regservice.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        [return: XmlElement(DataType = "base64Binary")]
-        public byte[] Register([XmlElement(DataType = "base64Binary")] byte[] license, out RegErrors error)
-        {
-            object[] results = Invoke("Register", new object[] { license });
-            error = (RegErrors)results[1];
-            return (byte[])results[0];
-        }
-
-        [SoapDocumentMethod("http://regservice.org/Deactivate", RequestNamespace = "http://regservice.org/",
-            ResponseNamespace = "http://regservice.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        public RegErrors Deactivate([XmlElement(DataType = "base64Binary")] byte[] license)
-        {
-            return (RegErrors)Invoke("Deactivate", new object[] { license })[0];
-        }
-    }
-
-    /// <summary>the licence data that the client sends, built as the client builds it; Register gives back the new Hash</summary>
-    public class Machine
-    {
-        private readonly string _serviceUrl;
-        private readonly byte[] _machineKey;
-
-        public Machine(string serviceUrl, string name)
-        {
-            _serviceUrl = serviceUrl;
-            _machineKey = Utils.ComputeHash(name, 32);
-        }
-
-        public byte[] License(string key, string hash, string userName)
-        {
-            string xml = "<License><Hash>" + hash + "</Hash><Key>" + key + "</Key><User><UserName>" + userName
-                + "</UserName><Email>" + userName + "@example.org</Email><Address>Street 1</Address></User>"
-                + "<RegistrationDate>2026-12-18</RegistrationDate><ValidationDate></ValidationDate><Machine>"
-                + Convert.ToBase64String(_machineKey) + "</Machine><Activation></Activation></License>";
-            byte[] licKey = Utils.ComputeHash(key, 32);
-            MemoryStream ms = new MemoryStream();
-            SecurityStorageManager.Save(new object[] { Utils.Encrypt(xml, _machineKey, licKey), _machineKey, licKey }, ms);
-            return ms.ToArray();
-        }
-
-        /// <summary>registers the key (hash: empty at first, then the one given back); returns the decrypted answer</summary>
-        public RegErrors Register(string key, ref string hash, out XmlDocument answer, string userName = "user")
-        {
-            RegErrors error;
-            byte[] data = new RegServiceProxy(_serviceUrl).Register(License(key, hash, userName), out error);
-            answer = null;
-            if (data != null)
-            {
-                answer = new XmlDocument();
-                answer.LoadXml(Utils.Decrypt(data, _machineKey, Utils.ComputeHash(key, 32)));
-                hash = answer.DocumentElement["Hash"].InnerText;
-            }
-            return error;
-        }
-
-        public RegErrors Register(string key, ref string hash, string userName = "user")
-        {
-            XmlDocument answer;
-            return Register(key, ref hash, out answer, userName);
-        }
-
-        public RegErrors Deactivate(string key, string hash)
-        {
-            return new RegServiceProxy(_serviceUrl).Deactivate(License(key, hash, "user"));
-        }
-
-        /// <summary>the licence hash hidden in a registered Hash</summary>
-        public string Decrypt(string key, string hash)
-        {
-            return Utils.Decrypt(Convert.FromBase64String(hash), _machineKey, Utils.ComputeHash(key, 32));
-        }
-    }
-
     /// <summary>SOAP proxy of Reservation.asmx</summary>
     [WebServiceBinding(Name = "ReservationSoap", Namespace = "http://tempuri.org/")]
     public class ReservationProxy : SoapHttpClientProtocol

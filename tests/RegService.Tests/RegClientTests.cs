@@ -87,6 +87,13 @@ namespace RegService.Tests
         }
 
         [Fact]
+        public void Register_without_server_gives_WrongLicenseData()
+        {
+            string hash;
+            Assert.Equal(RegErrors.WrongLicenseData, Registration.Register("ABCDE-FGHIJ", "Test User", "http://127.0.0.1:1/RegService.asmx", LicenseFile("license.dat"), _defaultLicense, out hash));
+        }
+
+        [Fact]
         public void ValidateLicense_without_licence_file_gives_FailedToLoadLicenseFile()
         {
             string hash, userName = null, licenseKey = null;

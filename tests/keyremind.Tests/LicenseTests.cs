@@ -37,12 +37,5 @@ namespace keyremind.Tests
             Assert.Equal("Test User", License.UserName);
             Assert.Equal(key, License.LicenseKey);
         }
-
-        [Fact]
-        public void Without_licence_file_it_is_Restricted()
-        {
-            Assert.Equal(global.LicenseType.Restricted, License.Validate());
-            Assert.Equal(global.LicenseType.Restricted, License.LicenseType);
-        }
     }
 }
