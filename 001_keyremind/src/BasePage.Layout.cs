@@ -13,21 +13,6 @@ namespace keyremind
         protected Panel _listButtonPanel;
         protected int _fieldCount;
 
-        /// <summary>
-        /// Columns a wide field (a multiline text box, a table) spans
-        /// </summary>
-        protected int _wideColumnSpan = 6;
-
-        /// <summary>
-        /// AddField gives a date picker the short format and a check box
-        /// </summary>
-        protected bool _shortDatePickers;
-
-        /// <summary>
-        /// The buttons added here take the visual style back colour
-        /// </summary>
-        protected bool _visualStyleButtons = true;
-
         protected void btnClipboard_Click(object sender, EventArgs e)
         {
             Clipboard.SetData(DataFormats.Text, ((Control)((Control)sender).Tag).Text);
@@ -51,7 +36,7 @@ namespace keyremind
                 _fieldCount++;
             }
             DateTimePicker picker = ctrl as DateTimePicker;
-            if (picker != null && _shortDatePickers)
+            if (picker != null)
             {
                 picker.Format = DateTimePickerFormat.Short;
                 picker.ShowCheckBox = true;
@@ -71,7 +56,7 @@ namespace keyremind
             if (wide)
             {
                 ctrl.MinimumSize = new Size(0, 48);
-                _fieldTable.SetColumnSpan(ctrl, _wideColumnSpan);
+                _fieldTable.SetColumnSpan(ctrl, 6);
                 _fieldCount++;
             }
         }
@@ -79,8 +64,10 @@ namespace keyremind
         /// <summary>
         /// Puts a copy-to-clipboard or open-web-page button beside the field added last
         /// </summary>
-        protected void AddFieldButton(Button button, bool toClipboard)
+        protected void AddFieldButton(string toolTipID)
         {
+            Button button = new Button();
+            bool toClipboard = toolTipID != "openInBrawser";
             Control field = _fieldTable.Controls[_fieldTable.Controls.Count - 1];
             TableLayoutPanelCellPosition cell = _fieldTable.GetCellPosition(field);
             button.FlatAppearance.BorderSize = 0;
@@ -90,21 +77,9 @@ namespace keyremind
             button.Size = new Size(23, 21);
             button.TabStop = false;
             button.Tag = field;
-            if (_visualStyleButtons)
-            {
-                button.UseVisualStyleBackColor = true;
-            }
+            button.UseVisualStyleBackColor = true;
             button.Click += toClipboard ? new EventHandler(this.btnClipboard_Click) : new EventHandler(this.btnWebPage_Click);
             _fieldTable.Controls.Add(button, cell.Column + 1, cell.Row);
-        }
-
-        /// <summary>
-        /// The same with a new button and its tool tip; openInBrawser opens the web page, any other copies
-        /// </summary>
-        protected void AddFieldButton(string toolTipID)
-        {
-            Button button = new Button();
-            AddFieldButton(button, toolTipID != "openInBrawser");
             _toolTip1.SetToolTip(button, LangMgr.GetString("toolTips", toolTipID));
         }
 
@@ -120,10 +95,7 @@ namespace keyremind
             button.TabIndex = 40 + _listButtonPanel.Controls.Count;
             button.Text = text;
             button.TextAlign = ContentAlignment.BottomCenter;
-            if (_visualStyleButtons)
-            {
-                button.UseVisualStyleBackColor = true;
-            }
+            button.UseVisualStyleBackColor = true;
             _listButtonPanel.Controls.Add(button);
         }
 

@@ -8,10 +8,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 
-namespace keyremind
-{
-	internal class Language
-	{
+namespace keyremind {
+	internal class Language {
 		private string _id;
 		private string _name;
 		private string _filePath;
@@ -63,8 +61,7 @@ namespace keyremind
 		internal static void SetMLString(keys.MLLangRow langRow, keys.MLStringDataTable table, string groupId, string id, string text, bool overwriteExisting)
 		{
 			keys.MLStringRow row = table.FindByLangIDGroupIdID(langRow.LangID, groupId, id);
-			if (row == null)
-			{
+			if (row == null) {
 				row = (keys.MLStringRow)table.NewRow();
 				row.LangID = langRow.LangID;
 				row.GroupId = groupId;
@@ -72,8 +69,7 @@ namespace keyremind
 				row.String = text;
 				table.Rows.Add(row);
 			}
-			else if (overwriteExisting && !Equals(row["String"], text))
-			{
+			else if (overwriteExisting && !Equals(row["String"], text)) {
 				row.String = text;
 			}
 		}
@@ -81,8 +77,7 @@ namespace keyremind
 		internal keys.MLStringRow[] GetLangGroupMessages(string group)
 		{
 			List<keys.MLStringRow> ret = new List<keys.MLStringRow>();
-			foreach (keys.MLStringRow row in GetLangRow(Storage.Data).GetMLStringRows())
-			{
+			foreach (keys.MLStringRow row in GetLangRow(Storage.Data).GetMLStringRows()) {
 				if (row.GroupId == group)
 					ret.Add(row);
 			}
@@ -101,17 +96,14 @@ namespace keyremind
 			doc.AppendChild(root);
 
 			List<keys.MLStringRow> rows = new List<keys.MLStringRow>(GetLangRow(Storage.Data).GetMLStringRows());
-			rows.Sort(delegate(keys.MLStringRow a, keys.MLStringRow b)
-			{
+			rows.Sort(delegate(keys.MLStringRow a, keys.MLStringRow b) {
 				int result = string.CompareOrdinal(a.GroupId, b.GroupId);
 				return result != 0 ? result : string.CompareOrdinal(a.ID, b.ID);
 			});
 
 			XmlElement groupElement = null;
-			foreach (keys.MLStringRow row in rows)
-			{
-				if (groupElement == null || groupElement.GetAttribute("id") != row.GroupId)
-				{
+			foreach (keys.MLStringRow row in rows) {
+				if (groupElement == null || groupElement.GetAttribute("id") != row.GroupId) {
 					groupElement = doc.CreateElement("Group");
 					groupElement.SetAttribute("id", row.GroupId);
 					root.AppendChild(groupElement);
@@ -128,8 +120,7 @@ namespace keyremind
 		private keys.MLLangRow GetLangRow(keys ds)
 		{
 			keys.MLLangRow langRow = ds.MLLang.FindByLangID(_id);
-			if (langRow == null)
-			{
+			if (langRow == null) {
 				langRow = (keys.MLLangRow)ds.MLLang.NewRow();
 				langRow.LangID = _id;
 				langRow.Name = _name;

@@ -48,9 +48,6 @@ namespace keyremind
 
 		public banks()
 		{
-			_wideColumnSpan = 7;
-			_shortDatePickers = true;
-			_visualStyleButtons = false;
 			InitializeComponent();
 
 			_minLicenseType = @global.LicenseType.Full;

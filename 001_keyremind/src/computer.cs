@@ -25,11 +25,6 @@ namespace keyremind
 		System.Windows.Forms.Panel panel1;
 		private Panel panel3;
 		private TableLayoutPanel tableLayoutPanel1;
-		private Button btnUserNameCopy;
-		private Button btnUserPasswordCopy;
-		private Button btnNetUserNameCopy;
-		private Button btnNetUserPasswordCopy;
-		private Button btnWebpageGo;
 
 		public computer()
 		{
@@ -46,12 +41,6 @@ namespace keyremind
 			colUserPassword.Name = "colUserPassword";
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, colNamePC, colUserName, colUserPassword);
-
-			_toolTip1.SetToolTip(this.btnUserNameCopy, LangMgr.GetString("toolTips", "loginToClipboard"));
-			_toolTip1.SetToolTip(this.btnUserPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
-			_toolTip1.SetToolTip(this.btnNetUserNameCopy, LangMgr.GetString("toolTips", "loginToClipboard"));
-			_toolTip1.SetToolTip(this.btnNetUserPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
-			_toolTip1.SetToolTip(this.btnWebpageGo, LangMgr.GetString("toolTips", "openInBrawser"));
 
 			string[] vl = new string[] { "txtNamePC", "txtUserName", "txtUserPassword" };
 			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
@@ -79,11 +68,6 @@ namespace keyremind
 			this.lblComputerList = new System.Windows.Forms.Label();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 			this._fieldTable = this.tableLayoutPanel1;
-			this.btnUserNameCopy = new System.Windows.Forms.Button();
-			this.btnUserPasswordCopy = new System.Windows.Forms.Button();
-			this.btnNetUserNameCopy = new System.Windows.Forms.Button();
-			this.btnNetUserPasswordCopy = new System.Windows.Forms.Button();
-			this.btnWebpageGo = new System.Windows.Forms.Button();
 			this.gbComputers.SuspendLayout();
 			this.panel3.SuspendLayout();
 			this.panel1.SuspendLayout();
@@ -169,18 +153,18 @@ namespace keyremind
 			this.AddField(new TextBox(), "txtNamePC", "Computer name");
 			this.AddField(new CheckBox(), "chkInNetwork", "In network");
 			this.AddField(new TextBox(), "txtUserName", "Login");
-			this.AddFieldButton(this.btnUserNameCopy, true);
+			this.AddFieldButton("loginToClipboard");
 			this.AddField(new TextBox(), "txtNetwork", "Network");
 			this.AddField(new TextBox(), "txtUserPassword", "Password");
-			this.AddFieldButton(this.btnUserPasswordCopy, true);
+			this.AddFieldButton("passwordToClipboard");
 			this.AddField(new TextBox(), "txtDomainName", "Domain");
 			this.AddField(new TextBox(), "txtIPAddress", "IP address");
 			this.AddField(new TextBox(), "txtMACAddress", "MAC address");
 			this.AddField(new TextBox(), "txtNetUserName", "Network login");
-			this.AddFieldButton(this.btnNetUserNameCopy, true);
+			this.AddFieldButton("loginToClipboard");
 			this.AddField(new TextBox(), "txtServer", "Server");
 			this.AddField(new TextBox(), "txtNetUserPassword", "Network password");
-			this.AddFieldButton(this.btnNetUserPasswordCopy, true);
+			this.AddFieldButton("passwordToClipboard");
 			this.AddField(new TextBox(), "txtProducer", "Producer");
 			this.AddField(new TextBox(), "txtProcessor", "Processor");
 			this.AddField(new TextBox(), "txtRAM", "RAM");
@@ -188,13 +172,8 @@ namespace keyremind
 			this.AddField(new TextBox(), "txtSN", "Serial number");
 			this.AddField(new TextBox(), "txtBoughtFrom", "Bought from");
 			this.AddField(new TextBox(), "txtWebpage", "Web page");
-			this.AddFieldButton(this.btnWebpageGo, false);
-			DateTimePicker txtBuyingDate = new DateTimePicker();
-			txtBuyingDate.Checked = false;
-			txtBuyingDate.CustomFormat = "dd.MM.yyyy";
-			txtBuyingDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-			txtBuyingDate.ShowCheckBox = true;
-			this.AddField(txtBuyingDate, "txtBuyingDate", "Buying date");
+			this.AddFieldButton("openInBrawser");
+			this.AddField(new DateTimePicker(), "txtBuyingDate", "Buying date");
 			this.AddField(new TextBox(), "txtPrice", "Price");
 			this.AddField(new TextBox(), "txtGarantie", "Warranty");
 			TextBox txtComment = new TextBox();

@@ -236,15 +236,15 @@ namespace keyremind
 
 		protected override void SaveItem(IDataListItem item)
 		{
-			string _preUpdateDomainName = item.Row.RowState == DataRowState.Deleted ? null : item.Row["DomainName"].ToString();
+			string _preUpdateDomainName = item.Row["DomainName"].ToString();
 
 			base.SaveItem(item);
 
-			// no action if no persistet row exists
+			// the mails of a renamed domain follow its new name
 			if (item.Row.RowState == DataRowState.Modified || item.Row.RowState == DataRowState.Added)
 			{
                 string _updatedDomainName = item.Row["DomainName"].ToString();
-				if (!string.IsNullOrEmpty(_preUpdateDomainName) && !string.IsNullOrEmpty(_updatedDomainName) && _preUpdateDomainName != _updatedDomainName)
+				if (!string.IsNullOrEmpty(_preUpdateDomainName) && !string.IsNullOrEmpty(_updatedDomainName))
 				{
 					Util.UpdateLinkedRows(_preUpdateDomainName, _updatedDomainName, Storage.Data._mail, "DomainName");
 				}

@@ -33,8 +33,6 @@ namespace keyremind
 
 		public hardware()
 		{
-			_shortDatePickers = true;
-			_visualStyleButtons = false;
 			InitializeComponent();
 
 			_minLicenseType = @global.LicenseType.Full;

@@ -27,11 +27,6 @@ namespace keyremind
 		System.Windows.Forms.Panel panel1;
 		private Panel panel3;
 		private TableLayoutPanel tableLayoutPanel1;
-		private Button btnWebsiteGo;
-		private Button btnUserNameCopy;
-		private Button btnUserPasswordCopy;
-		private Button btnLANUserNameCopy;
-		private Button btnLANUserPasswordCopy;
 
 		public iconnection()
 		{
@@ -50,12 +45,6 @@ namespace keyremind
 			colUserPassword.Name = "colUserPassword";
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, colConName, colWebsite, colIPAddress, colUserName, colUserPassword);
-
-			_toolTip1.SetToolTip(this.btnWebsiteGo, LangMgr.GetString("toolTips", "openInBrawser"));
-			_toolTip1.SetToolTip(this.btnUserNameCopy, LangMgr.GetString("toolTips", "loginToClipboard"));
-			_toolTip1.SetToolTip(this.btnUserPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
-			_toolTip1.SetToolTip(this.btnLANUserNameCopy, LangMgr.GetString("toolTips", "loginToClipboard"));
-			_toolTip1.SetToolTip(this.btnLANUserPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
 
 			string[] vl = new string[] { "txtConName", "txtWebsite", "txtIPAddress", "txtUserName", "txtUserPassword" };
 			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
@@ -85,11 +74,6 @@ namespace keyremind
 			this.lblIConnectionList = new System.Windows.Forms.Label();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 			this._fieldTable = this.tableLayoutPanel1;
-			this.btnWebsiteGo = new System.Windows.Forms.Button();
-			this.btnUserNameCopy = new System.Windows.Forms.Button();
-			this.btnUserPasswordCopy = new System.Windows.Forms.Button();
-			this.btnLANUserNameCopy = new System.Windows.Forms.Button();
-			this.btnLANUserPasswordCopy = new System.Windows.Forms.Button();
 			this.gbIConnections.SuspendLayout();
 			this.panel3.SuspendLayout();
 			this.panel1.SuspendLayout();
@@ -180,18 +164,18 @@ namespace keyremind
 			this.tableLayoutPanel1.TabIndex = 1;
 			this.AddField(new TextBox(), "txtConName", "Connection");
 			this.AddField(new TextBox(), "txtWebsite", "Web site");
-			this.AddFieldButton(this.btnWebsiteGo, false);
+			this.AddFieldButton("openInBrawser");
 			this.AddField(new TextBox(), "txtUserName", "Login");
-			this.AddFieldButton(this.btnUserNameCopy, true);
+			this.AddFieldButton("loginToClipboard");
 			this.AddField(new TextBox(), "txtModem", "Modem");
 			this.AddField(new TextBox(), "txtUserPassword", "Password");
-			this.AddFieldButton(this.btnUserPasswordCopy, true);
+			this.AddFieldButton("passwordToClipboard");
 			this.AddField(new TextBox(), "txtIPAddress", "IP address");
 			this.AddField(new TextBox(), "txtLANUserName", "LAN login");
-			this.AddFieldButton(this.btnLANUserNameCopy, true);
+			this.AddFieldButton("loginToClipboard");
 			this.AddField(new TextBox(), "txtWirelessLAN", "Wireless LAN");
 			this.AddField(new TextBox(), "txtLANUserPassword", "LAN password");
-			this.AddFieldButton(this.btnLANUserPasswordCopy, true);
+			this.AddFieldButton("passwordToClipboard");
 			this.AddField(new TextBox(), "txtWirelessIPAddress", "Wireless IP address");
 			this.AddField(new TextBox(), "txtSecurityNumber", "Security key");
 			TextBox txtComment = new TextBox();

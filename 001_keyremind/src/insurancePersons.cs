@@ -33,8 +33,6 @@ namespace keyremind
 
 		public insurancePersons()
 		{
-			_shortDatePickers = true;
-			_visualStyleButtons = false;
 			InitializeComponent();
 
 			_minLicenseType = @global.LicenseType.Full;

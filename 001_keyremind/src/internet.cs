@@ -27,9 +27,6 @@ namespace keyremind
 		System.Windows.Forms.Panel panel1;
 		private Panel panel3;
 		private TableLayoutPanel tableLayoutPanel1;
-		private Button btnWebsiteGo;
-		private Button btnUserNameCopy;
-		private Button btnUserPasswordCopy;
 
 		public internet()
 		{
@@ -48,10 +45,6 @@ namespace keyremind
 			colUserPassword.Name = "colUserPassword";
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, colSense, colWebsite, colMailAddress, colUserName, colUserPassword);
-
-			_toolTip1.SetToolTip(this.btnWebsiteGo, LangMgr.GetString("toolTips", "openInBrawser"));
-			_toolTip1.SetToolTip(this.btnUserNameCopy, LangMgr.GetString("toolTips", "loginToClipboard"));
-			_toolTip1.SetToolTip(this.btnUserPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
 
 			string[] vl = new string[] { "txtSense", "txtWebsite", "txtMailAddress", "txtUserName", "txtUserPassword" };
 			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
@@ -81,9 +74,6 @@ namespace keyremind
 			this.lblInternetList = new System.Windows.Forms.Label();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 			this._fieldTable = this.tableLayoutPanel1;
-			this.btnWebsiteGo = new System.Windows.Forms.Button();
-			this.btnUserNameCopy = new System.Windows.Forms.Button();
-			this.btnUserPasswordCopy = new System.Windows.Forms.Button();
 			this.gbInternet.SuspendLayout();
 			this.panel3.SuspendLayout();
 			this.panel1.SuspendLayout();
@@ -174,12 +164,12 @@ namespace keyremind
 			this.tableLayoutPanel1.TabIndex = 1;
 			this.AddField(new TextBox(), "txtSense", "Purpose");
 			this.AddField(new TextBox(), "txtWebsite", "Web site");
-			this.AddFieldButton(this.btnWebsiteGo, false);
+			this.AddFieldButton("openInBrawser");
 			this.AddField(new TextBox(), "txtUserName", "Login");
-			this.AddFieldButton(this.btnUserNameCopy, true);
+			this.AddFieldButton("loginToClipboard");
 			this.AddField(new TextBox(), "txtMailAddress", "E-Mail");
 			this.AddField(new TextBox(), "txtUserPassword", "Password");
-			this.AddFieldButton(this.btnUserPasswordCopy, true);
+			this.AddFieldButton("passwordToClipboard");
 			this.AddField(new TextBox(), "txtMailFrom", "E-Mail from");
 			this.AddField(new TextBox(), "txtSequreQuestion", "Security question");
 			this.AddField(new TextBox(), "txtProviderName", "Provider");

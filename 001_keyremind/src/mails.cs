@@ -29,8 +29,6 @@ namespace keyremind
 		System.Windows.Forms.Panel panel1;
 		private Panel panel3;
 		private TableLayoutPanel tableLayoutPanel1;
-		private Button btnUserNameCopy;
-		private Button btnUserPasswordCopy;
 
 		public mails()
 		{
@@ -51,9 +49,6 @@ namespace keyremind
 			colPOP3.Name = "colPOP3";
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, colDomainName, colMailAddress, colUserName, colUserPassword, colMailProvider, colSMTP, colPOP3);
-
-			_toolTip1.SetToolTip(this.btnUserNameCopy, LangMgr.GetString("toolTips", "loginToClipboard"));
-			_toolTip1.SetToolTip(this.btnUserPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
 
 			string[] vl = new string[] { "txtDomainName", "txtMailAddress", "txtUserName", "txtUserPassword", "txtMailProvider", "txtSMTPText", "txtPOP3Text" };
 			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
@@ -85,8 +80,6 @@ namespace keyremind
 			this.lblMailList = new System.Windows.Forms.Label();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 			this._fieldTable = this.tableLayoutPanel1;
-			this.btnUserNameCopy = new System.Windows.Forms.Button();
-			this.btnUserPasswordCopy = new System.Windows.Forms.Button();
 			this.gbMails.SuspendLayout();
 			this.panel3.SuspendLayout();
 			this.panel1.SuspendLayout();
@@ -184,10 +177,10 @@ namespace keyremind
 			this.AddField(new TextBox(), "txtMailAddress", "E-Mail");
 			this.AddField(new TextBox(), "txtDomainName", "Domain");
 			this.AddField(new TextBox(), "txtUserName", "Login");
-			this.AddFieldButton(this.btnUserNameCopy, true);
+			this.AddFieldButton("loginToClipboard");
 			this.AddField(new TextBox(), "txtOwnerName", "Owner");
 			this.AddField(new TextBox(), "txtUserPassword", "Password");
-			this.AddFieldButton(this.btnUserPasswordCopy, true);
+			this.AddFieldButton("passwordToClipboard");
 			this.AddField(new TextBox(), "txtMailProvider", "Provider");
 			this.AddField(new TextBox(), "txtSMTPText", "SMTP");
 			this.AddField(new TextBox(), "txtPOP3Text", "POP3");

@@ -28,9 +28,6 @@ namespace keyremind
 		System.Windows.Forms.Panel panel1;
 		private Panel panel3;
 		private TableLayoutPanel tableLayoutPanel1;
-		private Button btnUserNameCopy;
-		private Button btnUserPasswordCopy;
-		private Button btnWebsiteGo;
 
 		public messanger()
 		{
@@ -50,10 +47,6 @@ namespace keyremind
 			colMessengerName.Name = "colMessengerName";
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, colProvider, colAdditional, colUserName, colUserPassword, colRegisteredEMail, colMessengerName);
-
-			_toolTip1.SetToolTip(this.btnUserNameCopy, LangMgr.GetString("toolTips", "loginToClipboard"));
-			_toolTip1.SetToolTip(this.btnUserPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
-			_toolTip1.SetToolTip(this.btnWebsiteGo, LangMgr.GetString("toolTips", "openInBrawser"));
 
 			string[] vl = new string[] { "txtProvider", "txtAdditional", "txtUserName", "txtUserPassword", "txtRegisteredEMail", "txtMessengerName" };
 			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
@@ -84,9 +77,6 @@ namespace keyremind
 			this.lblMessangerList = new System.Windows.Forms.Label();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 			this._fieldTable = this.tableLayoutPanel1;
-			this.btnUserNameCopy = new System.Windows.Forms.Button();
-			this.btnUserPasswordCopy = new System.Windows.Forms.Button();
-			this.btnWebsiteGo = new System.Windows.Forms.Button();
 			this.gbMessangers.SuspendLayout();
 			this.panel3.SuspendLayout();
 			this.panel1.SuspendLayout();
@@ -181,13 +171,13 @@ namespace keyremind
 			this.AddField(new TextBox(), "txtProvider", "Provider");
 			this.AddField(new TextBox(), "txtAdditional", "Additional");
 			this.AddField(new TextBox(), "txtUserName", "Login");
-			this.AddFieldButton(this.btnUserNameCopy, true);
+			this.AddFieldButton("loginToClipboard");
 			this.AddField(new TextBox(), "txtMessengerName", "Messenger name");
 			this.AddField(new TextBox(), "txtUserPassword", "Password");
-			this.AddFieldButton(this.btnUserPasswordCopy, true);
+			this.AddFieldButton("passwordToClipboard");
 			this.AddField(new TextBox(), "txtRegisteredEMail", "Registered e-mail");
 			this.AddField(new TextBox(), "txtWebsite", "Web site");
-			this.AddFieldButton(this.btnWebsiteGo, false);
+			this.AddFieldButton("openInBrawser");
 			TextBox txtComment = new TextBox();
 			txtComment.Multiline = true;
 			txtComment.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;

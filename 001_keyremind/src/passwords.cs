@@ -25,9 +25,6 @@ namespace keyremind
 		System.Windows.Forms.Panel panel1;
 		private Panel panel3;
 		private TableLayoutPanel tableLayoutPanel1;
-		private Button btnUserNameCopy;
-		private Button btnWebpageGo;
-		private Button btnUserPasswordCopy;
 
 		public passwords()
 		{
@@ -44,10 +41,6 @@ namespace keyremind
 			colWebpage.Name = "colWebpage";
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, colUserName, colUserPassword, colWebpage);
-
-			_toolTip1.SetToolTip(this.btnUserNameCopy, LangMgr.GetString("toolTips", "loginToClipboard"));
-			_toolTip1.SetToolTip(this.btnWebpageGo, LangMgr.GetString("toolTips", "openInBrawser"));
-			_toolTip1.SetToolTip(this.btnUserPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
 
 			string[] vl = new string[] { "txtUserName", "txtUserPassword", "txtWebpage" };
 			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
@@ -75,9 +68,6 @@ namespace keyremind
 			this.lblPasswordList = new System.Windows.Forms.Label();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 			this._fieldTable = this.tableLayoutPanel1;
-			this.btnUserNameCopy = new System.Windows.Forms.Button();
-			this.btnWebpageGo = new System.Windows.Forms.Button();
-			this.btnUserPasswordCopy = new System.Windows.Forms.Button();
 			this.gbPasswords.SuspendLayout();
 			this.panel3.SuspendLayout();
 			this.panel1.SuspendLayout();
@@ -161,11 +151,11 @@ namespace keyremind
 			this.tableLayoutPanel1.Name = "tableLayoutPanel1";
 			this.tableLayoutPanel1.TabIndex = 1;
 			this.AddField(new TextBox(), "txtUserName", "Login");
-			this.AddFieldButton(this.btnUserNameCopy, true);
+			this.AddFieldButton("loginToClipboard");
 			this.AddField(new TextBox(), "txtWebpage", "Web page");
-			this.AddFieldButton(this.btnWebpageGo, false);
+			this.AddFieldButton("openInBrawser");
 			this.AddField(new TextBox(), "txtUserPassword", "Password");
-			this.AddFieldButton(this.btnUserPasswordCopy, true);
+			this.AddFieldButton("passwordToClipboard");
 			this.tableLayoutPanel1.RowCount = (_fieldCount + 1) / 2;
 			// 
 			// passwords

@@ -27,8 +27,6 @@ namespace keyremind
 		System.Windows.Forms.Panel panel1;
 		private Panel panel3;
 		private TableLayoutPanel tableLayoutPanel1;
-		private Button btnUserNameCopy;
-		private Button btnUserPasswordCopy;
 
 		public server()
 		{
@@ -47,9 +45,6 @@ namespace keyremind
 			colUserPassword.Name = "colUserPassword";
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, colServerName, colDomainName, colIPAddress, colUserName, colUserPassword);
-
-			_toolTip1.SetToolTip(this.btnUserNameCopy, LangMgr.GetString("toolTips", "loginToClipboard"));
-			_toolTip1.SetToolTip(this.btnUserPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
 
 			string[] vl = new string[] { "txtServerName", "txtDomainName", "txtIPAddress", "txtUserName", "txtUserPassword" };
 			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
@@ -79,8 +74,6 @@ namespace keyremind
 			this.lblServerList = new System.Windows.Forms.Label();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 			this._fieldTable = this.tableLayoutPanel1;
-			this.btnUserNameCopy = new System.Windows.Forms.Button();
-			this.btnUserPasswordCopy = new System.Windows.Forms.Button();
 			this.gbServers.SuspendLayout();
 			this.panel3.SuspendLayout();
 			this.panel1.SuspendLayout();
@@ -172,10 +165,10 @@ namespace keyremind
 			this.AddField(new TextBox(), "txtServerName", "Server name");
 			this.AddField(new TextBox(), "txtDomainName", "Domain");
 			this.AddField(new TextBox(), "txtUserName", "Login");
-			this.AddFieldButton(this.btnUserNameCopy, true);
+			this.AddFieldButton("loginToClipboard");
 			this.AddField(new TextBox(), "txtIPAddress", "IP address");
 			this.AddField(new TextBox(), "txtUserPassword", "Password");
-			this.AddFieldButton(this.btnUserPasswordCopy, true);
+			this.AddFieldButton("passwordToClipboard");
 			this.AddField(new CheckBox(), "chkIsStaticIP", "Static IP address");
 			this.AddField(new TextBox(), "txtOwner", "Owner");
 			TextBox txtComment = new TextBox();

@@ -31,8 +31,6 @@ namespace keyremind
 
 		public software()
 		{
-			_shortDatePickers = true;
-			_visualStyleButtons = false;
 			InitializeComponent();
 
 			_minLicenseType = @global.LicenseType.Full;

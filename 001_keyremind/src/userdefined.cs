@@ -24,14 +24,12 @@ namespace keyremind
 		private TableLayoutPanel tableLayoutPanel1;
 
 		/// <summary>
-		/// List columns while _userDefinedConfig holds none
+		/// List columns while _userDefinedConfig names none
 		/// </summary>
 		private const string _defaultListColumns = "Feld0,Feld1,Feld2";
 
 		public userdefined()
 		{
-			_shortDatePickers = true;
-			_visualStyleButtons = false;
 			InitializeComponent();
 
 			_minLicenseType = @global.LicenseType.Full;
@@ -41,33 +39,23 @@ namespace keyremind
 			_list = listUserdefined;
 
 			// the list shows the fields that _userDefinedConfig.ListColumns names (comma separated)
-			string listColumns = Storage.Data._userDefinedConfig.Count == 0 || Storage.Data._userDefinedConfig[0].IsListColumnsNull()
+			string listColumns = Storage.Data._userDefinedConfig.Count == 0 || Storage.Data._userDefinedConfig[0].IsListColumnsNull() || Storage.Data._userDefinedConfig[0].ListColumns == ""
 				? _defaultListColumns : Storage.Data._userDefinedConfig[0].ListColumns;
 			List<object> columns = new List<object>();
 			List<string> vl = new List<string>();
-			foreach (string config in new string[] { listColumns, _defaultListColumns })
+			foreach (string field in listColumns.Split(','))
 			{
-				foreach (string field in config.Split(new char[] { ',', ';', ' ' }, StringSplitOptions.RemoveEmptyEntries))
+				Control[] found = Controls.Find("txt" + field, true);
+				if (found.Length == 0)
 				{
-					Control[] found = Controls.Find("txt" + field, true);
-					if (found.Length == 0)
-					{
-						found = Controls.Find("chk" + field, true);
-					}
-					if (found.Length == 1 && !vl.Contains(found[0].Name))
-					{
-						ColumnHeader column = new ColumnHeader();
-						column.Name = "col" + field;
-						column.Width = 140;
-						listUserdefined.Columns.Add(column);
-						columns.Add(column);
-						vl.Add(found[0].Name);
-					}
+					found = Controls.Find("chk" + field, true);
 				}
-				if (vl.Count > 0)
-				{
-					break;
-				}
+				ColumnHeader column = new ColumnHeader();
+				column.Name = "col" + field;
+				column.Width = 140;
+				listUserdefined.Columns.Add(column);
+				columns.Add(column);
+				vl.Add(found[0].Name);
 			}
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, columns.ToArray());
