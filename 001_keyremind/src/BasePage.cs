@@ -775,6 +775,7 @@ namespace keyremind
             _list.ColumnClick -= List_ColumnClick;
             _list.ItemSelectionChanged -= List_ItemSelectionChanged;
             _list.SelectedIndexChanged -= _list_SelectedIndexChanged;
+            base.Dispose(disposing);
         }
 
         protected override void OnLoad(EventArgs e)

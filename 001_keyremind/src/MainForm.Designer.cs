@@ -52,6 +52,11 @@ namespace keyremind
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                popupMenu1.Dispose();
+                langsPopup.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -186,8 +186,7 @@ namespace keyremind
 				login lg = new login();
 				bool ask = true;
 				// The dialog is shown again for any result other than OK or Cancel. OK shows the
-				// mail box, while Cancel asks the application to exit and parks the window off
-				// screen.
+				// mail box, while Cancel ends the process at once through Environment.Exit.
 				do
 				{
 				DialogResult result = lg.ShowDialog( this );

@@ -215,15 +215,8 @@ namespace Elegant.Ui
 		protected override void OnMouseClick( MouseEventArgs e )
 		{
 			base.OnMouseClick( e );
-			if( AppButtonBounds.Contains( e.Location ) )
-			{
-				if( ApplicationButtonPopup != null )
-					ApplicationButtonPopup.Show( this, AppButtonBounds, ApplicationButtonPopup.PlacementMode );
-				return;
-			}
-			for( int i = 0; i < TabPages.Count; i++ )
-				if( HeaderBounds( i ).Contains( e.Location ) )
-					CurrentTabPage = TabPages[i];
+			if( AppButtonBounds.Contains( e.Location ) && ApplicationButtonPopup != null )
+				ApplicationButtonPopup.Show( this, AppButtonBounds, ApplicationButtonPopup.PlacementMode );
 		}
 
 		void ISupportInitialize.BeginInit() { }
@@ -309,7 +302,6 @@ namespace Elegant.Ui
 	public class Button : Control
 	{
 		const int LargeHeight = 66, RowHeight = 24;
-		bool _hot;
 		internal bool Wanted = true;
 
 		public Button()
@@ -331,8 +323,12 @@ namespace Elegant.Ui
 			{
 				int width = 32;
 				foreach( string word in Text.Split( ' ' ) )
-					width = Math.Max( width, TextRenderer.MeasureText( word, Font ).Width );
-				return new Size( width + Padding.Horizontal + 4, LargeHeight );
+				{
+					// a word wider than 80 pixels breaks into two lines
+					int wordWidth = TextRenderer.MeasureText( word, Font ).Width;
+					width = Math.Max( width, wordWidth > 80 ? wordWidth / 2 + 6 : wordWidth );
+				}
+				return new Size( width + Padding.Horizontal, LargeHeight );
 			}
 			return new Size( TextRenderer.MeasureText( Text, Font ).Width + 40, RowHeight );
 		}
@@ -361,27 +357,10 @@ namespace Elegant.Ui
 			Invalidate();
 		}
 
-		protected override void OnMouseEnter( EventArgs e )
-		{
-			_hot = true;
-			Invalidate();
-			base.OnMouseEnter( e );
-		}
-
-		protected override void OnMouseLeave( EventArgs e )
-		{
-			_hot = false;
-			Invalidate();
-			base.OnMouseLeave( e );
-		}
-
 		protected override void OnClick( EventArgs e )
 		{
 			if( InMenu )
-			{
-				_hot = false;
 				PopupMenu.HideAll();
-			}
 			base.OnClick( e );
 		}
 
@@ -389,9 +368,9 @@ namespace Elegant.Ui
 		{
 			Graphics g = e.Graphics;
 			Rectangle r = ClientRectangle;
-			if( _hot || Highlighted )
+			if( Highlighted )
 			{
-				using( Brush hot = new SolidBrush( Highlighted ? Color.FromArgb( 255, 202, 120 ) : Color.FromArgb( 255, 231, 162 ) ) )
+				using( Brush hot = new SolidBrush( Color.FromArgb( 255, 202, 120 ) ) )
 					g.FillRectangle( hot, r );
 				using( Pen border = new Pen( Color.FromArgb( 219, 166, 89 ) ) )
 					g.DrawRectangle( border, 0, 0, Width - 1, Height - 1 );
@@ -409,9 +388,6 @@ namespace Elegant.Ui
 			Image small = SmallImages.First ?? LargeImages.First;
 			if( small != null )
 				g.DrawImage( small, 4, ( Height - 16 ) / 2, 16, 16 );
-			else if( Highlighted )
-				using( Pen check = new Pen( ForeColor, 2 ) )
-					g.DrawLines( check, new[] { new Point( 7, Height / 2 ), new Point( 10, Height / 2 + 4 ), new Point( 17, Height / 2 - 4 ) } );
 			TextRenderer.DrawText( g, Text, Font, new Rectangle( 26, 0, Math.Max( 0, Width - 26 ), Height ), ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter );
 		}
 	}
@@ -497,7 +473,7 @@ namespace Elegant.Ui
 	/// <summary>
 	/// The items live in a panel that a ToolStripDropDown shows; the menu takes the size of its items.
 	/// </summary>
-	public class PopupMenu : ISupportInitialize
+	public class PopupMenu : ISupportInitialize, IDisposable
 	{
 		static readonly List<ToolStripDropDown> _shown = new List<ToolStripDropDown>();
 		readonly ToolStripDropDown _dropDown = new ToolStripDropDown();
@@ -562,6 +538,11 @@ namespace Elegant.Ui
 				dropDown.Close();
 		}
 
+		public void Dispose()
+		{
+			_dropDown.Dispose();
+		}
+
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { }
 	}
@@ -585,15 +566,5 @@ namespace Elegant.Ui
 			Size items = LineLayout.Column.Extent( this );
 			return new Size( Math.Max( items.Width, 120 ) + 4, items.Height + 4 );
 		}
-	}
-}
-
-namespace Elegant.Ui.DesignTime
-{
-	/// <summary>
-	/// Only here so that `using Elegant.Ui.DesignTime;` resolves; the stand-in has no design-time support.
-	/// </summary>
-	public static class DesignTimeSupport
-	{
 	}
 }
