@@ -124,6 +124,7 @@ namespace keyremind
             {
                 button.UseVisualStyleBackColor = true;
             }
+            _listButtonPanel.AutoScroll = true;
             _listButtonPanel.Controls.Add(button);
         }
 
@@ -148,6 +149,7 @@ namespace keyremind
                 show_report._isDomain = false;
                 show_report._domainRepType = 0;
                 show_report._reportType = reportType;
+                show_report._winText = _listCaption.Text;
                 show_report._list = _list;
                 show_report._tableName = _tableName;
                 show_report._currentList = DataList;

@@ -35,6 +35,7 @@ namespace keyremind
         protected System.Windows.Forms.ListView _list;
         protected ToolTip _toolTip1 = new ToolTip();
         private Control _defaultControl;
+        private Control _listCaption;
 
         protected Dictionary<@global.LicenseType, int> _maxRows = new Dictionary<@global.LicenseType, int>();
         protected @global.LicenseType _minLicenseType = @global.LicenseType.Full;
@@ -127,6 +128,7 @@ namespace keyremind
                 {
                     if (ctrl is Label)
                     {
+                        _listCaption = ctrl;
                         Panel parent = new Panel();
                         parent.Name = "SearchParent";
                         parent.Parent = ctrl.Parent;
@@ -579,6 +581,7 @@ namespace keyremind
                     show_report._isDomain = false;
                     show_report._domainRepType = 0;
                     show_report._reportType = 0;
+                    show_report._winText = _listCaption.Text;
                     show_report._list = _list;
                     show_report._tableName = _tableName;
                     show_report._currentList = DataList;
@@ -737,22 +740,23 @@ namespace keyremind
                         {
                             _defaultControl.Focus();
                         }
-                        break;
+                        return true;
 
                     case Keys.Control | Keys.S:
                         SaveItem();
-                        break;
+                        return true;
 
                     case Keys.Delete:
                         if (_list.Focused)
                         {
                             DeleteItem();
+                            return true;
                         }
                         break;
 
                     case Keys.Control | Keys.P:
                         Print();
-                        break;
+                        return true;
                 }
             }
             return base.ProcessCmdKey(ref msg, keyData);

@@ -79,6 +79,13 @@ namespace keyremind
 				new BoundProperty("CurrencyID", "SelectedValue", -1, DBNull.Value));
 			_dataBoundControls.Add(currency);
 			_fieldsForNewListItem.Add(currency);
+			// the drop-down takes the captions of the new language and keeps the chosen currency
+			LangMgr.LanguageChanged += delegate
+			{
+				int chosen = cmbCurrencyID.SelectedIndex;
+				new ComboDataSource<IPair<int, string>>(DictionaryMgr.GetCurrencyDictionary().Items.ToArray()).AssignToControl(cmbCurrencyID);
+				cmbCurrencyID.SelectedIndex = chosen;
+			};
 
 			string[] vl = new string[] { "txtBankName", "txtAccountNum", "cmbCurrencyID", "txtUserName", "txtUserPassword" };
 			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));

@@ -285,6 +285,7 @@ namespace keyremind
 								case 1:
 									show_report._isDomain = true;
 									show_report._domainRepType = 1;
+									show_report._winText = this.lblDomainList.Text;
 									show_report._list = this._list;
 									show_report._tableName = this._tableName;
 									break;

@@ -373,10 +373,10 @@ namespace keyremind
 		}
 		private void BindList()
 		{
+			DataRow dRowTit = dtTitles.NewRow();
 			for (int currentItem = 0; currentItem < _list.Items.Count; currentItem++)
 			{
 				DataRow dRow = dt.NewRow();
-				DataRow dRowTit = dtTitles.NewRow();
 
 				for(int i = 0; i < _list.Items[currentItem].SubItems.Count; i++)
 				{
@@ -384,8 +384,8 @@ namespace keyremind
 					dRowTit[i] = _list.Columns[i].Text;
 				}
 				this.dt.Rows.Add(dRow);
-				this.dtTitles.Rows.Add(dRowTit);
 			}
+			this.dtTitles.Rows.Add(dRowTit);
 
 			ds.Tables["_names"].Rows.Add(new object[]{_winText});
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
@@ -86,7 +87,8 @@ namespace keyremind.Helpers
 
         /// <summary>
         /// Writes the value in the column's type; an empty value is "" in a text column and DBNull
-        /// in any other. An unchanged value is not written, so the row keeps its RowState.
+        /// in any other. An unchanged value is not written, so the row keeps its RowState;
+        /// a value that is not of the column's type is not written either, and the field shows the stored one again.
         /// </summary>
         protected void SaveValue(DataRow row, object value)
         {
@@ -100,7 +102,16 @@ namespace keyremind.Helpers
             }
             else
             {
-                value = Convert.ChangeType(value, column.DataType);
+                try
+                {
+                    // a text is read as the converter reads it: a number without group separators
+                    value = value is string ? TypeDescriptor.GetConverter(column.DataType).ConvertFromString((string)value) : Convert.ChangeType(value, column.DataType);
+                }
+                catch (Exception)
+                {
+                    Load(row);
+                    return;
+                }
                 if (value.Equals(current))
                     return;
             }
