@@ -124,7 +124,9 @@ namespace keyremind
             {
                 button.UseVisualStyleBackColor = true;
             }
+            // the column scrolls where the list is too low for its buttons, and the scroll bar leaves them their width
             _listButtonPanel.AutoScroll = true;
+            _listButtonPanel.Width = button.Width + SystemInformation.VerticalScrollBarWidth + 2;
             _listButtonPanel.Controls.Add(button);
         }
 
