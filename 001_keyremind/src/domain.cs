@@ -544,6 +544,7 @@ namespace keyremind
 			// 
 			// panel1
 			// 
+			this.panel1.AutoScroll = true;
 			this.panel1.BackColor = System.Drawing.Color.White;
 			this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.panel1.Controls.Add(this.btnDelete);
@@ -554,7 +555,7 @@ namespace keyremind
 			this.panel1.Dock = System.Windows.Forms.DockStyle.Right;
 			this.panel1.Location = new System.Drawing.Point(925, 22);
 			this.panel1.Name = "panel1";
-			this.panel1.Size = new System.Drawing.Size(69, 436);
+			this.panel1.Size = new System.Drawing.Size(69 + System.Windows.Forms.SystemInformation.VerticalScrollBarWidth, 436);
 			this.panel1.TabIndex = 36;
 			// 
 			// btnDelete
