@@ -96,6 +96,9 @@ namespace keyremind
             button.Text = text;
             button.TextAlign = ContentAlignment.BottomCenter;
             button.UseVisualStyleBackColor = true;
+            // the column scrolls where the list is too low for its buttons, and the scroll bar leaves them their width
+            _listButtonPanel.AutoScroll = true;
+            _listButtonPanel.Width = button.Width + SystemInformation.VerticalScrollBarWidth + 2;
             _listButtonPanel.Controls.Add(button);
         }
 
@@ -120,6 +123,7 @@ namespace keyremind
                 show_report._isDomain = false;
                 show_report._domainRepType = 0;
                 show_report._reportType = reportType;
+                show_report._winText = _listCaption.Text;
                 show_report._list = _list;
                 show_report._tableName = _tableName;
                 show_report._currentList = DataList;
