@@ -250,6 +250,7 @@ namespace keyremind
 			frmLicense lf = new frmLicense();
 			lf.StartPosition = FormStartPosition.CenterParent;
 			lf.ShowDialog();
+			lf.Dispose();
 		}
 		
 		private void btnClose_Click(object sender, EventArgs e)

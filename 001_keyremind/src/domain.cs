@@ -294,6 +294,7 @@ namespace keyremind
 									show_report._domainRepType = 2;
 									show_report._domainRow = dmrow;
 									show_report._domainName = dmrow.DomainName;
+									show_report._winText = this.gbDomains.Text;
 									break;
 							}
 							show_report.ShowDialog(this);
