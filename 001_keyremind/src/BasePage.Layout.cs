@@ -120,15 +120,23 @@ namespace keyremind
             domainChooseReport._reportType = domainChoice;
             if (result == DialogResult.OK)
             {
-                show_report._isDomain = false;
-                show_report._domainRepType = 0;
-                show_report._reportType = reportType;
-                show_report._winText = _listCaption.Text;
-                show_report._list = _list;
-                show_report._tableName = _tableName;
-                show_report._currentList = DataList;
-                new show_report().ShowDialog(this);
+                ShowListReport(reportType);
             }
+        }
+
+        /// <summary>
+        /// Shows the report of the given type on this view's list, under the list's caption
+        /// </summary>
+        private void ShowListReport(int reportType)
+        {
+            show_report._isDomain = false;
+            show_report._domainRepType = 0;
+            show_report._reportType = reportType;
+            show_report._winText = _listCaption.Text;
+            show_report._list = _list;
+            show_report._tableName = _tableName;
+            show_report._currentList = DataList;
+            new show_report().ShowDialog(this);
         }
     }
 }

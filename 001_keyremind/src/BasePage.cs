@@ -577,15 +577,7 @@ namespace keyremind
             {
                 if (_tableName != "_domain" && _tableName != "_hardware" && _tableName != "_software")
                 {
-                    show_report sr = new show_report();
-                    show_report._isDomain = false;
-                    show_report._domainRepType = 0;
-                    show_report._reportType = 0;
-                    show_report._winText = _listCaption.Text;
-                    show_report._list = _list;
-                    show_report._tableName = _tableName;
-                    show_report._currentList = DataList;
-                    sr.ShowDialog(this);
+                    ShowListReport(0);
                 }
             }
             else
