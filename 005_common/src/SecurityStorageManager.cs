@@ -1,5 +1,8 @@
+using System;
 using System.IO;
+using System.Reflection;
 using System.Security.Cryptography;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace common
@@ -74,6 +77,7 @@ namespace common
             {
 
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
+                binaryFormatter.Binder = new StoredTypeBinder(typeof(T));
                 T newObj = (T)(binaryFormatter.Deserialize(cs));
                 return newObj;
             }
@@ -116,6 +120,30 @@ namespace common
                 BinaryFormatter bf = new BinaryFormatter();
 
                 bf.Serialize(cs, data);
+            }
+        }
+
+        /// <summary>
+        /// a stored file may name only the type it is loaded as, and what a DataSet writes beside its tables
+        /// (its schema version under Mono, its serialization format under .NET); any other type is refused
+        /// </summary>
+        private class StoredTypeBinder : SerializationBinder
+        {
+            private readonly Type[] allowed;
+
+            public StoredTypeBinder(Type loaded)
+            {
+                allowed = new Type[] { loaded, typeof(Version), typeof(System.Data.SerializationFormat) };
+            }
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type type in allowed)
+                {
+                    if (type.FullName == typeName && type.Assembly.GetName().Name == new AssemblyName(assemblyName).Name)
+                        return type;
+                }
+                throw new SerializationException("The stored type " + typeName + " is not allowed here.");
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Text;
 using Xunit;
 
@@ -29,6 +30,24 @@ namespace Libraries.Tests
         public void LoadOfMissingFileGivesDefault()
         {
             Assert.Null(common.SecurityStorageManager.Load<List<string>>(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dat")));
+        }
+
+        [Serializable]
+        public class OtherStoredObject
+        {
+            public static bool Created;
+
+            [OnDeserializing]
+            private void Deserializing(StreamingContext context) { Created = true; }
+        }
+
+        [Fact]
+        public void LoadRefusesAFileThatHoldsAnotherTypeBeforeCreatingIt()
+        {
+            var stream = new MemoryStream();
+            common.SecurityStorageManager.Save(new OtherStoredObject(), stream);
+            Assert.Throws<SerializationException>(() => common.SecurityStorageManager.Load<List<string>>(new MemoryStream(stream.ToArray())));
+            Assert.False(OtherStoredObject.Created);
         }
     }
 
