@@ -88,7 +88,8 @@ namespace keyremind
 		/// <summary>
 		/// Order matters: the old page saves while it is still attached, and the new page loads
 		/// only after it is docked and recorded as current. Setting Parent to null only detaches
-		/// the old view; it stays alive in _createdViews.
+		/// the old view; it stays alive in _createdViews. A view that is not kept there (the user
+		/// view) is disposed.
 		/// </summary>
 		private void ActivateView( UserControl view )
 		{
@@ -97,7 +98,11 @@ namespace keyremind
 				oldPage.SaveData();
 
 			if( _currentControl != null )
+			{
 				_currentControl.Parent = null;
+				if( !_createdViews.ContainsValue( _currentControl ) )
+					_currentControl.Dispose();
+			}
 			mainPanel.Controls.Add( view );
 			view.Dock = DockStyle.Fill;
 			_currentControl = view;
@@ -308,8 +313,8 @@ namespace keyremind
 		}
 
 		/// <summary>
-		/// Storage is saved first. The live data file is then moved to a unique .tmp name in the
-		/// temp folder, so a bad archive or wrong password cannot lose it.
+		/// The current page and Storage are saved first. The live data file is then moved to a unique
+		/// .tmp name in the temp folder, so a bad archive or wrong password cannot lose it.
 		/// </summary>
 		private void btnRestore_Click(object sender, EventArgs e)
 		{
@@ -323,6 +328,9 @@ namespace keyremind
                     if (Util.ShowMessage(string.Format("{0}.overwriteExistingData", _groupID), "common.areYouSure",
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
+                        IPage oldPage = _currentControl as IPage;
+                        if (oldPage != null)
+                            oldPage.SaveData();
                         Storage.Save();
                         tmpFilePath = Path.Combine(tmpFolder, Guid.NewGuid().ToString()) + ".tmp";
                         File.Move(Storage.DataFileName, tmpFilePath);
@@ -343,9 +351,9 @@ namespace keyremind
 			}
 			catch (Exception)
 			{
-				// A non-empty tmpFilePath means the old file was moved aside. It is copied back
+				// A tmpFilePath that exists means the old file was moved aside. It is copied back
 				// over whatever the extraction left, then Storage is reopened on it.
-				if(tmpFilePath != string.Empty)
+				if(tmpFilePath != string.Empty && File.Exists(tmpFilePath))
 				{
 					// restore old backup
 					File.Copy(tmpFilePath, Storage.DataFileName, true);

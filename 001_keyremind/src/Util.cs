@@ -99,7 +99,7 @@ namespace keyremind
 
                     string typeName = ctrl.GetType().Name;
                     string nullValue = string.Empty;
-                    string fieldName = ctrl.Name.Substring(3);
+                    string fieldName = ctrl.Name.Length < 3 ? string.Empty : ctrl.Name.Substring(3);
 
                     DataColumn column = table.Columns[fieldName];
                     if (column == null)

@@ -298,7 +298,9 @@ namespace keyremind
 									break;
 							}
 							show_report.ShowDialog(this);
+							show_report.Dispose();
 						}
+						dmR.Dispose();
 					}
 				}
 			}
@@ -316,6 +318,7 @@ namespace keyremind
 			{
 				this.txtSupportUserPassword.Text = _pg.txtPwd.Text;
 			}
+			_pg.Dispose();
 		}
 
 		private void button1_Click(object sender, EventArgs e)
@@ -330,6 +333,7 @@ namespace keyremind
 			{
 				this.txtRegUserPassword.Text = _pg.txtPwd.Text;
 			}
+			_pg.Dispose();
 		}
 
 		private void button3_Click(object sender, EventArgs e)
@@ -344,6 +348,7 @@ namespace keyremind
 			{
 				this.txtLogonPassword.Text = _pg.txtPwd.Text;
 			}
+			_pg.Dispose();
 		}
 
 		private void txtSupport_TextChanged(object sender, EventArgs e)

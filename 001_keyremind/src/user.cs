@@ -309,7 +309,9 @@ namespace keyremind
 					txtPassword.Text = currenUser.UserPassword;
 					txtFirstName.Text = currenUser.FirstName;
 					txtLastName.Text = currenUser.LastName;
+					isUseLogin.CheckedChanged -= isUseLogin_CheckedChanged;
 					isUseLogin.Checked = currenUser.LoginRequired;
+					isUseLogin.CheckedChanged += isUseLogin_CheckedChanged;
 				}
 
 				CheckUserLoginStatus();
@@ -332,6 +334,7 @@ namespace keyremind
 				f.Tag = this.button1;
 				if (f.ShowDialog(this) == DialogResult.OK)
 					this.txtPassword.Text = f.txtPwd.Text;
+				f.Dispose();
 			}
 			else
 			{

@@ -306,10 +306,13 @@ namespace keyremind.Tests
                 Call(main, "btnRestore_Click", null, EventArgs.Empty);
                 Assert.Single(Storage.Data._domain.Select("DomainName = 'kept.example'"));
 
+                // the open page's edit is saved before the data file is moved aside, so a failed restore keeps it
+                Click(Get<Control>(main, "btnDomain"));
+                Find(Get<UserControl>(main, "_currentControl"), "txtLogonUserName").Text = "unsaved-edit";
                 password = "wrong";
                 Answer(select, d => Reply(d, DialogResult.Yes), d => Reply(d, DialogResult.OK));
                 Call(main, "btnRestore_Click", null, EventArgs.Empty);
-                Assert.Single(Storage.Data._domain.Select("DomainName = 'kept.example'"));
+                Assert.Equal("unsaved-edit", Storage.Data._domain.Select("DomainName = 'kept.example'").Single()["LogonUserName"]);
             }
             finally
             {
@@ -371,12 +374,14 @@ namespace keyremind.Tests
         }
 
         [Fact]
-        public void OpenFolderReadsSettingsTxtOfTheCurrentFolder()
+        public void OpenFolderReadsSettingsTxtBesideTheExeWhateverTheCurrentFolder()
         {
             string old = Environment.CurrentDirectory;
             string folder = Path.GetDirectoryName(Storage.DataFileName);
+            string besideExe = Path.Combine(Application.StartupPath, "settings.txt");
             Directory.CreateDirectory(folder);
-            File.WriteAllLines(Path.Combine(folder, "settings.txt"), new[] { "C:\\data", "\\keys" });
+            File.WriteAllLines(Path.Combine(folder, "settings.txt"), new[] { "C:\\elsewhere" });
+            File.WriteAllLines(besideExe, new[] { "C:\\data", "\\keys" });
             try
             {
                 Environment.CurrentDirectory = folder;
@@ -385,6 +390,7 @@ namespace keyremind.Tests
             finally
             {
                 Environment.CurrentDirectory = old;
+                File.Delete(besideExe);
             }
         }
     }

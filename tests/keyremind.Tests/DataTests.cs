@@ -105,7 +105,7 @@ namespace keyremind.Tests
             DataRow kept = Storage.Data._domain.Rows.Cast<DataRow>().Single();
             Assert.Equal("example.ch", kept["DomainName"]);
             Assert.Equal(new DateTime(2010, 3, 1), kept["DomainRegValidUntil"]);
-            Assert.Equal(DateTime.Today, ((DateTime)kept["ProviderOrderDate"]).Date);
+            Assert.Equal(DBNull.Value, kept["ProviderOrderDate"]);
             Assert.Equal(DBNull.Value, kept["ProviderOrderValidUntil"]);
             Assert.Equal(0, Storage.Data._card.Count);
         }

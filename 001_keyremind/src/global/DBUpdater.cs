@@ -126,7 +126,7 @@ namespace keyremind.@global
 		private static void UpdateToVersion_1_1(DataSet ds)
 		{
 			Version ver = GetDBVersion(ds);
-			if (Compare(ver, Assembly.GetExecutingAssembly().GetName().Version) == -1)
+			if (Compare(ver, new Version(1, 1)) == -1)
 			{
 				SetDBVersion(ds, 1, 1);
 			}
@@ -152,7 +152,7 @@ namespace keyremind.@global
 		private static void UpdateToVersion_2_0(DataSet ds)
 		{
 			Version ver = GetDBVersion(ds);
-			if (Compare(ver, Assembly.GetExecutingAssembly().GetName().Version) == -1)
+			if (Compare(ver, new Version(2, 0)) == -1)
 			{
 				DataTable domainTable = ds.Tables["_domain"];
 				Dictionary<int, object[]> keepData = new Dictionary<int, object[]>();
@@ -190,7 +190,7 @@ namespace keyremind.@global
 			}
 			catch
 			{
-				return DateTime.Now;
+				return DBNull.Value;
 			}
 		}
 		#endregion

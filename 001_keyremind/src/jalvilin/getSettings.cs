@@ -23,7 +23,7 @@ namespace jalvilin
                     pathText = "";
                     string path;
 
-                    FileInfo currentDir = new FileInfo("profifact.exe");
+                    FileInfo currentDir = new FileInfo(Path.Combine(exeFolder == String.Empty ? Application.StartupPath : exeFolder, "profifact.exe"));
                     
                     path = currentDir.Directory.FullName;
                     path += "\\settings.txt";
