@@ -353,7 +353,7 @@ namespace keyremind
 			{
 				// A tmpFilePath that exists means the old file was moved aside. It is copied back
 				// over whatever the extraction left, then Storage is reopened on it.
-				if(tmpFilePath != string.Empty && File.Exists(tmpFilePath))
+				if(File.Exists(tmpFilePath))
 				{
 					// restore old backup
 					File.Copy(tmpFilePath, Storage.DataFileName, true);
