@@ -9,7 +9,7 @@ using Xunit;
 namespace RegService.Tests
 {
     /// <summary>
-    /// Starts the licence server (003_RegService/run-server.sh) on free loopback ports, serving a fresh copy of the
+    /// Starts the licence server (RegService/run-server.sh) on free loopback ports, serving a fresh copy of the
     /// web root without licenses.dat, and stops it after the tests of the collection "server".
     /// </summary>
     public class ServerFixture : IDisposable
@@ -25,11 +25,11 @@ namespace RegService.Tests
             string root = Path.GetDirectoryName(new Uri(typeof(ServerFixture).Assembly.CodeBase).LocalPath);
             while (!File.Exists(Path.Combine(root, "keyremind.sln")))
                 root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            _script = Path.Combine(root, "003_RegService", "run-server.sh");
+            _script = Path.Combine(root, "RegService", "run-server.sh");
 
             _run = Path.Combine(Path.GetTempPath(), "regservice-tests-" + Guid.NewGuid().ToString("N"));
             _webRoot = Path.Combine(_run, "web");
-            string source = Path.Combine(root, "003_RegService", "web");
+            string source = Path.Combine(root, "RegService", "web");
             foreach (string file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
             {
                 if (Path.GetFileName(file) == "licenses.dat")

@@ -1,9 +1,9 @@
 #!/usr/bin/env bash
 # Starts or stops the licence server: fastcgi-mono-server4 on a loopback TCP socket behind an nginx on 127.0.0.1.
-# Builds nothing (run `dotnet build 003_RegService/RegService.csproj` first).
+# Builds nothing (run `dotnet build RegService/RegService.csproj` first).
 # usage: run-server.sh start|stop
 # env: REGSERVICE_PORT (nginx, default 8290), REGSERVICE_FCGI_PORT (default 9290),
-#      REGSERVICE_WEBROOT (folder with Web.config and bin/, default 003_RegService/web; licenses.dat is kept there),
+#      REGSERVICE_WEBROOT (folder with Web.config and bin/, default RegService/web; licenses.dat is kept there),
 #      REGSERVICE_RUN (folder for configs, logs and pid files, default /tmp/regservice-<port>)
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
