@@ -84,8 +84,8 @@ namespace keyremind
 				cmbCurrencyID.SelectedIndex = chosen;
 			};
 
-			string[] vl = new string[] { "txtBankName", "txtAccountNum", "cmbCurrencyID", "txtUserName", "txtUserPassword" };
-			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
+			string[] newItemNames = new string[] { "txtBankName", "txtAccountNum", "cmbCurrencyID", "txtUserName", "txtUserPassword" };
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(newItemNames));
 
 			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
 

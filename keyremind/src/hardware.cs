@@ -54,8 +54,8 @@ namespace keyremind
 				new ComboDataSource<IPair<int, string>>(Storage.Data._hardwareType, "TypeID", "TypeName"),
 				new BoundProperty("TypeID", "SelectedValue", -1, DBNull.Value)));
 
-			string[] vl = new string[] { "txtProductName", "txtDistributor", "txtProductNum", "txtLicenseNum", "txtPlace", "txtConnectedTo" };
-			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
+			string[] newItemNames = new string[] { "txtProductName", "txtDistributor", "txtProductNum", "txtLicenseNum", "txtPlace", "txtConnectedTo" };
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(newItemNames));
 
 			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
 

@@ -46,8 +46,8 @@ namespace keyremind
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, colConName, colWebsite, colIPAddress, colUserName, colUserPassword);
 
-			string[] vl = new string[] { "txtConName", "txtWebsite", "txtIPAddress", "txtUserName", "txtUserPassword" };
-			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
+			string[] newItemNames = new string[] { "txtConName", "txtWebsite", "txtIPAddress", "txtUserName", "txtUserPassword" };
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(newItemNames));
 
 			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
 

@@ -46,8 +46,8 @@ namespace keyremind
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, colSense, colWebsite, colMailAddress, colUserName, colUserPassword);
 
-			string[] vl = new string[] { "txtSense", "txtWebsite", "txtMailAddress", "txtUserName", "txtUserPassword" };
-			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
+			string[] newItemNames = new string[] { "txtSense", "txtWebsite", "txtMailAddress", "txtUserName", "txtUserPassword" };
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(newItemNames));
 
 			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
 

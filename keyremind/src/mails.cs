@@ -50,8 +50,8 @@ namespace keyremind
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, colDomainName, colMailAddress, colUserName, colUserPassword, colMailProvider, colSMTP, colPOP3);
 
-			string[] vl = new string[] { "txtDomainName", "txtMailAddress", "txtUserName", "txtUserPassword", "txtMailProvider", "txtSMTPText", "txtPOP3Text" };
-			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
+			string[] newItemNames = new string[] { "txtDomainName", "txtMailAddress", "txtUserName", "txtUserPassword", "txtMailProvider", "txtSMTPText", "txtPOP3Text" };
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(newItemNames));
 
 			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
 

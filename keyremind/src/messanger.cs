@@ -48,8 +48,8 @@ namespace keyremind
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, colProvider, colAdditional, colUserName, colUserPassword, colRegisteredEMail, colMessengerName);
 
-			string[] vl = new string[] { "txtProvider", "txtAdditional", "txtUserName", "txtUserPassword", "txtRegisteredEMail", "txtMessengerName" };
-			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
+			string[] newItemNames = new string[] { "txtProvider", "txtAdditional", "txtUserName", "txtUserPassword", "txtRegisteredEMail", "txtMessengerName" };
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(newItemNames));
 
 			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
 
