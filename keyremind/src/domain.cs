@@ -135,13 +135,9 @@ namespace keyremind
 			_toolTip1.SetToolTip(this.btnPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
 			_toolTip1.SetToolTip(this.btnLoginseite, LangMgr.GetString("toolTips", "openInBrawser"));
 
-			System.Data.DataTable dt = Storage.Data.Tables[_tableName];
-			List<IDataBoundWrapper> dbc = _dataBoundControls;
-			List<IDataBoundWrapper> fi = _fieldsForNewListItem;
-			Control rs = this;
 			string[] vl = new string[] { txtDomainName.Name, txtLogonUserName.Name, txtLogonPassword.Name, txtProviderName.Name, txtLogonWebsite.Name };
 
-			Util.AddDataBoundItems(dt, dbc, fi, rs, null, new List<string>(vl));
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
 
 			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
 
@@ -166,38 +162,32 @@ namespace keyremind
 
 		private void btnLoginCopy_Click(object sender, EventArgs e)
 		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, this.txtLogonUserName.Text);
+			Clipboard.SetData(DataFormats.Text, this.txtLogonUserName.Text);
 		}
 
 		private void btnPasswordCopy_Click(object sender, EventArgs e)
 		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, this.txtLogonPassword.Text);
+			Clipboard.SetData(DataFormats.Text, this.txtLogonPassword.Text);
 		}
 
 		private void btnRegUserCopy_Click(object sender, EventArgs e)
 		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, this.txtRegUserName.Text);
+			Clipboard.SetData(DataFormats.Text, this.txtRegUserName.Text);
 		}
 
 		private void btnPassRegCopy_Click(object sender, EventArgs e)
 		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, this.txtRegUserPassword.Text);
+			Clipboard.SetData(DataFormats.Text, this.txtRegUserPassword.Text);
 		}
 
 		private void btnAdminUserCopy_Click(object sender, EventArgs e)
 		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, this.txtSupportUserName.Text);
+			Clipboard.SetData(DataFormats.Text, this.txtSupportUserName.Text);
 		}
 
 		private void txtPassAdmin_TextChanged(object sender, EventArgs e)
 		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, this.txtSupportUserPassword.Text);
+			Clipboard.SetData(DataFormats.Text, this.txtSupportUserPassword.Text);
 		}
 
 		private void btnLoginseite_Click(object sender, EventArgs e)
