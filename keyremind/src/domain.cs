@@ -185,7 +185,7 @@ namespace keyremind
 			Clipboard.SetData(DataFormats.Text, this.txtSupportUserName.Text);
 		}
 
-		private void txtPassAdmin_TextChanged(object sender, EventArgs e)
+		private void btnPasAdminCopy_Click(object sender, EventArgs e)
 		{
 			Clipboard.SetData(DataFormats.Text, this.txtSupportUserPassword.Text);
 		}
@@ -1351,7 +1351,7 @@ namespace keyremind
 			this.btnPasAdminCopy.Size = new System.Drawing.Size(21, 21);
 			this.btnPasAdminCopy.TabIndex = 22;
 			this.btnPasAdminCopy.UseVisualStyleBackColor = true;
-			this.btnPasAdminCopy.Click += new System.EventHandler(this.txtPassAdmin_TextChanged);
+			this.btnPasAdminCopy.Click += new System.EventHandler(this.btnPasAdminCopy_Click);
 			// 
 			// txtSupportWebsite
 			// 
