@@ -259,17 +259,15 @@ namespace keyremind
 				IDataListItem item = _list.SelectedItems[0] as IDataListItem;
 				if (item != null)
 				{
-					keys._domainRow dmrow = item.Row as keys._domainRow;
-					if (dmrow != null)
+					keys._domainRow domainRow = item.Row as keys._domainRow;
+					if (domainRow != null)
 					{
-						domainChooseReport dmR = new domainChooseReport();
-						dmR.StartPosition = FormStartPosition.CenterParent;
+						domainChooseReport chooser = new domainChooseReport();
+						chooser.StartPosition = FormStartPosition.CenterParent;
 
-						DialogResult _dgr = dmR.ShowDialog();
-
-						if (_dgr == DialogResult.OK)
+						if (chooser.ShowDialog() == DialogResult.OK)
 						{
-							show_report show_report = new show_report();
+							show_report report = new show_report();
 							switch (domainChooseReport._reportType)
 							{
 								case 1:
@@ -282,15 +280,15 @@ namespace keyremind
 								case 2:
 									show_report._isDomain = true;
 									show_report._domainRepType = 2;
-									show_report._domainRow = dmrow;
-									show_report._domainName = dmrow.DomainName;
+									show_report._domainRow = domainRow;
+									show_report._domainName = domainRow.DomainName;
 									show_report._winText = this.gbDomains.Text;
 									break;
 							}
-							show_report.ShowDialog(this);
-							show_report.Dispose();
+							report.ShowDialog(this);
+							report.Dispose();
 						}
-						dmR.Dispose();
+						chooser.Dispose();
 					}
 				}
 			}
