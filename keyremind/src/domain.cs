@@ -296,47 +296,41 @@ namespace keyremind
 
 		private void button2_Click(object sender, EventArgs e)
 		{
-			pwdGenerator _pg = new pwdGenerator();
+			pwdGenerator generator = new pwdGenerator();
 
-			_pg.Tag = button2;
+			generator.Tag = button2;
 
-			DialogResult _pgr = _pg.ShowDialog(this);
-
-			if (_pgr == DialogResult.OK)
+			if (generator.ShowDialog(this) == DialogResult.OK)
 			{
-				this.txtSupportUserPassword.Text = _pg.txtPwd.Text;
+				this.txtSupportUserPassword.Text = generator.txtPwd.Text;
 			}
-			_pg.Dispose();
+			generator.Dispose();
 		}
 
 		private void button1_Click(object sender, EventArgs e)
 		{
-			pwdGenerator _pg = new pwdGenerator();
+			pwdGenerator generator = new pwdGenerator();
 
-			_pg.Tag = button1;
+			generator.Tag = button1;
 
-			DialogResult _pgr = _pg.ShowDialog(this);
-
-			if (_pgr == DialogResult.OK)
+			if (generator.ShowDialog(this) == DialogResult.OK)
 			{
-				this.txtRegUserPassword.Text = _pg.txtPwd.Text;
+				this.txtRegUserPassword.Text = generator.txtPwd.Text;
 			}
-			_pg.Dispose();
+			generator.Dispose();
 		}
 
 		private void button3_Click(object sender, EventArgs e)
 		{
-			pwdGenerator _pg = new pwdGenerator();
+			pwdGenerator generator = new pwdGenerator();
 
-			_pg.Tag = button3;
+			generator.Tag = button3;
 
-			DialogResult _pgr = _pg.ShowDialog(this);
-
-			if (_pgr == DialogResult.OK)
+			if (generator.ShowDialog(this) == DialogResult.OK)
 			{
-				this.txtLogonPassword.Text = _pg.txtPwd.Text;
+				this.txtLogonPassword.Text = generator.txtPwd.Text;
 			}
-			_pg.Dispose();
+			generator.Dispose();
 		}
 
 		private void txtSupport_TextChanged(object sender, EventArgs e)
