@@ -226,17 +226,17 @@ namespace keyremind
 
 		protected override void SaveItem(IDataListItem item)
 		{
-			string _preUpdateDomainName = item.Row["DomainName"].ToString();
+			string oldDomainName = item.Row["DomainName"].ToString();
 
 			base.SaveItem(item);
 
 			// the mails of a renamed domain follow its new name
 			if (item.Row.RowState == DataRowState.Modified || item.Row.RowState == DataRowState.Added)
 			{
-                string _updatedDomainName = item.Row["DomainName"].ToString();
-				if (!string.IsNullOrEmpty(_preUpdateDomainName) && !string.IsNullOrEmpty(_updatedDomainName))
+				string newDomainName = item.Row["DomainName"].ToString();
+				if (!string.IsNullOrEmpty(oldDomainName) && !string.IsNullOrEmpty(newDomainName))
 				{
-					Util.UpdateLinkedRows(_preUpdateDomainName, _updatedDomainName, Storage.Data._mail, "DomainName");
+					Util.UpdateLinkedRows(oldDomainName, newDomainName, Storage.Data._mail, "DomainName");
 				}
 			}
 		}
