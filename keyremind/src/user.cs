@@ -277,21 +277,21 @@ namespace keyremind
 		private void btnSave_Click(object sender, System.EventArgs e)
 		{
 			Cursor.Current = Cursors.WaitCursor;
-			keys._userRow uR;
+			keys._userRow userRow;
 
 			if(Storage.Data._user.Rows.Count == 0)
-				uR = Storage.Data._user.New_userRow();
+				userRow = Storage.Data._user.New_userRow();
 			else
-				uR = Storage.Data._user[0];
+				userRow = Storage.Data._user[0];
 
-			uR.LoginRequired = isUseLogin.Checked;
-			uR.UserName = txtUser.Text;
-			uR.UserPassword = txtPassword.Text;
-			uR.FirstName = txtFirstName.Text;
-			uR.LastName = txtLastName.Text;
+			userRow.LoginRequired = isUseLogin.Checked;
+			userRow.UserName = txtUser.Text;
+			userRow.UserPassword = txtPassword.Text;
+			userRow.FirstName = txtFirstName.Text;
+			userRow.LastName = txtLastName.Text;
 
-			if (uR.RowState == DataRowState.Detached)
-				Storage.Data._user.Add_userRow(uR);
+			if (userRow.RowState == DataRowState.Detached)
+				Storage.Data._user.Add_userRow(userRow);
 		
 			Storage.Save();
 			Cursor.Current = Cursors.Default;
@@ -303,14 +303,14 @@ namespace keyremind
 			{
 				if(Storage.Data._user.Rows.Count > 0)
 				{
-					keys._userRow currenUser = Storage.Data._user[0];
+					keys._userRow currentUser = Storage.Data._user[0];
 					
-					txtUser.Text = currenUser.UserName;
-					txtPassword.Text = currenUser.UserPassword;
-					txtFirstName.Text = currenUser.FirstName;
-					txtLastName.Text = currenUser.LastName;
+					txtUser.Text = currentUser.UserName;
+					txtPassword.Text = currentUser.UserPassword;
+					txtFirstName.Text = currentUser.FirstName;
+					txtLastName.Text = currentUser.LastName;
 					isUseLogin.CheckedChanged -= isUseLogin_CheckedChanged;
-					isUseLogin.Checked = currenUser.LoginRequired;
+					isUseLogin.Checked = currentUser.LoginRequired;
 					isUseLogin.CheckedChanged += isUseLogin_CheckedChanged;
 				}
 
