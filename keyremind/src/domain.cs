@@ -135,9 +135,9 @@ namespace keyremind
 			_toolTip1.SetToolTip(this.btnPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
 			_toolTip1.SetToolTip(this.btnLoginseite, LangMgr.GetString("toolTips", "openInBrawser"));
 
-			string[] vl = new string[] { txtDomainName.Name, txtLogonUserName.Name, txtLogonPassword.Name, txtProviderName.Name, txtLogonWebsite.Name };
+			string[] newItemNames = new string[] { txtDomainName.Name, txtLogonUserName.Name, txtLogonPassword.Name, txtProviderName.Name, txtLogonWebsite.Name };
 
-			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(newItemNames));
 
 			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
 

@@ -56,8 +56,8 @@ namespace keyremind
 				new ComboDataSource<IPair<int, string>>(Storage.Data._paymentPeriod, "PaymentPeriodID", "PaymentPeriod"),
 				new BoundProperty("PaymentPeriodID", "SelectedValue", -1, DBNull.Value)));
 
-			string[] vl = new string[] { "txtPerson", "txtNumber", "txtCalculation", "txtPoliceNum", "txtInsurerName" };
-			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
+			string[] newItemNames = new string[] { "txtPerson", "txtNumber", "txtCalculation", "txtPoliceNum", "txtInsurerName" };
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(newItemNames));
 
 			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
 

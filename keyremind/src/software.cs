@@ -48,8 +48,8 @@ namespace keyremind
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, colProductName, colDistributor, colProductVersion, colLicenseKey, colRegisteredFor, colLicenseValidUntil);
 
-			string[] vl = new string[] { "txtProductName", "txtDistributor", "txtProductVersion", "txtLicenseKey", "txtRegisteredFor", "txtLicenseValidUntil" };
-			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(vl));
+			string[] newItemNames = new string[] { "txtProductName", "txtDistributor", "txtProductVersion", "txtLicenseKey", "txtRegisteredFor", "txtLicenseValidUntil" };
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(newItemNames));
 
 			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
 

@@ -42,7 +42,7 @@ namespace keyremind
 			string listColumns = Storage.Data._userDefinedConfig.Count == 0 || Storage.Data._userDefinedConfig[0].IsListColumnsNull() || Storage.Data._userDefinedConfig[0].ListColumns == ""
 				? _defaultListColumns : Storage.Data._userDefinedConfig[0].ListColumns;
 			List<object> columns = new List<object>();
-			List<string> vl = new List<string>();
+			List<string> newItemNames = new List<string>();
 			foreach (string field in listColumns.Split(','))
 			{
 				Control[] found = Controls.Find("txt" + field, true);
@@ -55,12 +55,12 @@ namespace keyremind
 				column.Width = 140;
 				listUserdefined.Columns.Add(column);
 				columns.Add(column);
-				vl.Add(found[0].Name);
+				newItemNames.Add(found[0].Name);
 			}
 
 			_mlDecor = new MLDecorator(_groupID, "Text", this, columns.ToArray());
 
-			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, vl);
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, newItemNames);
 
 			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
 
