@@ -135,13 +135,9 @@ namespace keyremind
 			_toolTip1.SetToolTip(this.btnPasswordCopy, LangMgr.GetString("toolTips", "passwordToClipboard"));
 			_toolTip1.SetToolTip(this.btnLoginseite, LangMgr.GetString("toolTips", "openInBrawser"));
 
-			System.Data.DataTable dt = Storage.Data.Tables[_tableName];
-			List<IDataBoundWrapper> dbc = _dataBoundControls;
-			List<IDataBoundWrapper> fi = _fieldsForNewListItem;
-			Control rs = this;
-			string[] vl = new string[] { txtDomainName.Name, txtLogonUserName.Name, txtLogonPassword.Name, txtProviderName.Name, txtLogonWebsite.Name };
+			string[] newItemNames = new string[] { txtDomainName.Name, txtLogonUserName.Name, txtLogonPassword.Name, txtProviderName.Name, txtLogonWebsite.Name };
 
-			Util.AddDataBoundItems(dt, dbc, fi, rs, null, new List<string>(vl));
+			Util.AddDataBoundItems(Storage.Data.Tables[_tableName], _dataBoundControls, _fieldsForNewListItem, this, null, new List<string>(newItemNames));
 
 			_buttons = new System.Windows.Forms.Button[] { btnNew, btnSave, btnDelete, btnPrint, btnCopy };
 
@@ -166,38 +162,32 @@ namespace keyremind
 
 		private void btnLoginCopy_Click(object sender, EventArgs e)
 		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, this.txtLogonUserName.Text);
+			Clipboard.SetData(DataFormats.Text, this.txtLogonUserName.Text);
 		}
 
 		private void btnPasswordCopy_Click(object sender, EventArgs e)
 		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, this.txtLogonPassword.Text);
+			Clipboard.SetData(DataFormats.Text, this.txtLogonPassword.Text);
 		}
 
 		private void btnRegUserCopy_Click(object sender, EventArgs e)
 		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, this.txtRegUserName.Text);
+			Clipboard.SetData(DataFormats.Text, this.txtRegUserName.Text);
 		}
 
 		private void btnPassRegCopy_Click(object sender, EventArgs e)
 		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, this.txtRegUserPassword.Text);
+			Clipboard.SetData(DataFormats.Text, this.txtRegUserPassword.Text);
 		}
 
 		private void btnAdminUserCopy_Click(object sender, EventArgs e)
 		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, this.txtSupportUserName.Text);
+			Clipboard.SetData(DataFormats.Text, this.txtSupportUserName.Text);
 		}
 
-		private void txtPassAdmin_TextChanged(object sender, EventArgs e)
+		private void btnPasAdminCopy_Click(object sender, EventArgs e)
 		{
-			string format = DataFormats.Text;
-			Clipboard.SetData(format, this.txtSupportUserPassword.Text);
+			Clipboard.SetData(DataFormats.Text, this.txtSupportUserPassword.Text);
 		}
 
 		private void btnLoginseite_Click(object sender, EventArgs e)
@@ -236,17 +226,17 @@ namespace keyremind
 
 		protected override void SaveItem(IDataListItem item)
 		{
-			string _preUpdateDomainName = item.Row["DomainName"].ToString();
+			string oldDomainName = item.Row["DomainName"].ToString();
 
 			base.SaveItem(item);
 
 			// the mails of a renamed domain follow its new name
 			if (item.Row.RowState == DataRowState.Modified || item.Row.RowState == DataRowState.Added)
 			{
-                string _updatedDomainName = item.Row["DomainName"].ToString();
-				if (!string.IsNullOrEmpty(_preUpdateDomainName) && !string.IsNullOrEmpty(_updatedDomainName))
+				string newDomainName = item.Row["DomainName"].ToString();
+				if (!string.IsNullOrEmpty(oldDomainName) && !string.IsNullOrEmpty(newDomainName))
 				{
-					Util.UpdateLinkedRows(_preUpdateDomainName, _updatedDomainName, Storage.Data._mail, "DomainName");
+					Util.UpdateLinkedRows(oldDomainName, newDomainName, Storage.Data._mail, "DomainName");
 				}
 			}
 		}
@@ -269,17 +259,15 @@ namespace keyremind
 				IDataListItem item = _list.SelectedItems[0] as IDataListItem;
 				if (item != null)
 				{
-					keys._domainRow dmrow = item.Row as keys._domainRow;
-					if (dmrow != null)
+					keys._domainRow domainRow = item.Row as keys._domainRow;
+					if (domainRow != null)
 					{
-						domainChooseReport dmR = new domainChooseReport();
-						dmR.StartPosition = FormStartPosition.CenterParent;
+						domainChooseReport chooser = new domainChooseReport();
+						chooser.StartPosition = FormStartPosition.CenterParent;
 
-						DialogResult _dgr = dmR.ShowDialog();
-
-						if (_dgr == DialogResult.OK)
+						if (chooser.ShowDialog() == DialogResult.OK)
 						{
-							show_report show_report = new show_report();
+							show_report report = new show_report();
 							switch (domainChooseReport._reportType)
 							{
 								case 1:
@@ -292,15 +280,15 @@ namespace keyremind
 								case 2:
 									show_report._isDomain = true;
 									show_report._domainRepType = 2;
-									show_report._domainRow = dmrow;
-									show_report._domainName = dmrow.DomainName;
+									show_report._domainRow = domainRow;
+									show_report._domainName = domainRow.DomainName;
 									show_report._winText = this.gbDomains.Text;
 									break;
 							}
-							show_report.ShowDialog(this);
-							show_report.Dispose();
+							report.ShowDialog(this);
+							report.Dispose();
 						}
-						dmR.Dispose();
+						chooser.Dispose();
 					}
 				}
 			}
@@ -308,47 +296,41 @@ namespace keyremind
 
 		private void button2_Click(object sender, EventArgs e)
 		{
-			pwdGenerator _pg = new pwdGenerator();
+			pwdGenerator generator = new pwdGenerator();
 
-			_pg.Tag = button2;
+			generator.Tag = button2;
 
-			DialogResult _pgr = _pg.ShowDialog(this);
-
-			if (_pgr == DialogResult.OK)
+			if (generator.ShowDialog(this) == DialogResult.OK)
 			{
-				this.txtSupportUserPassword.Text = _pg.txtPwd.Text;
+				this.txtSupportUserPassword.Text = generator.txtPwd.Text;
 			}
-			_pg.Dispose();
+			generator.Dispose();
 		}
 
 		private void button1_Click(object sender, EventArgs e)
 		{
-			pwdGenerator _pg = new pwdGenerator();
+			pwdGenerator generator = new pwdGenerator();
 
-			_pg.Tag = button1;
+			generator.Tag = button1;
 
-			DialogResult _pgr = _pg.ShowDialog(this);
-
-			if (_pgr == DialogResult.OK)
+			if (generator.ShowDialog(this) == DialogResult.OK)
 			{
-				this.txtRegUserPassword.Text = _pg.txtPwd.Text;
+				this.txtRegUserPassword.Text = generator.txtPwd.Text;
 			}
-			_pg.Dispose();
+			generator.Dispose();
 		}
 
 		private void button3_Click(object sender, EventArgs e)
 		{
-			pwdGenerator _pg = new pwdGenerator();
+			pwdGenerator generator = new pwdGenerator();
 
-			_pg.Tag = button3;
+			generator.Tag = button3;
 
-			DialogResult _pgr = _pg.ShowDialog(this);
-
-			if (_pgr == DialogResult.OK)
+			if (generator.ShowDialog(this) == DialogResult.OK)
 			{
-				this.txtLogonPassword.Text = _pg.txtPwd.Text;
+				this.txtLogonPassword.Text = generator.txtPwd.Text;
 			}
-			_pg.Dispose();
+			generator.Dispose();
 		}
 
 		private void txtSupport_TextChanged(object sender, EventArgs e)
@@ -1361,7 +1343,7 @@ namespace keyremind
 			this.btnPasAdminCopy.Size = new System.Drawing.Size(21, 21);
 			this.btnPasAdminCopy.TabIndex = 22;
 			this.btnPasAdminCopy.UseVisualStyleBackColor = true;
-			this.btnPasAdminCopy.Click += new System.EventHandler(this.txtPassAdmin_TextChanged);
+			this.btnPasAdminCopy.Click += new System.EventHandler(this.btnPasAdminCopy_Click);
 			// 
 			// txtSupportWebsite
 			// 
