@@ -44,19 +44,17 @@ namespace keyremind.Helpers
 
         private TID GetID(XmlNode ndItem)
         {
-            string retValStr = ndItem.SelectSingleNode(_xPathID).InnerText;
-            TID retVal = Util.ConvertTo<TID, string>(retValStr);
-            return retVal;
+            return Util.ConvertTo<TID, string>(ndItem.SelectSingleNode(_xPathID).InnerText);
         }
 
         private TC GetCaption(XmlNode ndItem)
         {
-            StringBuilder retVal = new StringBuilder();
+            StringBuilder caption = new StringBuilder();
             for (int ix = 0; ix < _xPathCaptionAndDelimeter.Length; ix++)
             {
                 if (ix % 2 == 0)
                 {
-                    retVal.Append(_xPathCaptionAndDelimeter[ix]);
+                    caption.Append(_xPathCaptionAndDelimeter[ix]);
                 }
                 else
                 {
@@ -70,13 +68,12 @@ namespace keyremind.Helpers
 
                     if (ndCaption != null)
                     {
-                        retVal.Append(ndCaption == null ? string.Empty : ndCaption.InnerText);
+                        caption.Append(ndCaption == null ? string.Empty : ndCaption.InnerText);
                     }
                 }
             }
 
-            TC retValConverted = Util.ConvertTo<TC, string>(retVal.ToString());
-            return retValConverted;
+            return Util.ConvertTo<TC, string>(caption.ToString());
         }
 
         internal List<IPair<TID, TC>> Items
@@ -86,9 +83,8 @@ namespace keyremind.Helpers
 
         internal IPair<TID, TC> FindItem(TID id)
         {
-            SearchByIDPredicate<TID, TC> pedicate = new SearchByIDPredicate<TID, TC>(id);
-            IPair<TID, TC> retVal = _items.Find(pedicate.Compare);
-            return retVal;
+            SearchByIDPredicate<TID, TC> predicate = new SearchByIDPredicate<TID, TC>(id);
+            return _items.Find(predicate.Compare);
         }
 
         internal IPair<TID, TC> FindByXPath(string xPath)
@@ -149,8 +145,7 @@ namespace keyremind.Helpers
 
         public override IDataListItem CreateSubListItem(DataRow row)
         {
-            ComboSubItem item = new ComboSubItem(row, FieldName);
-            return item;
+            return new ComboSubItem(row, FieldName);
         }
     }
 }
