@@ -23,9 +23,9 @@ namespace jalvilin
                     pathText = "";
                     string path;
 
-                    FileInfo currentDir = new FileInfo(Path.Combine(exeFolder == String.Empty ? Application.StartupPath : exeFolder, "profifact.exe"));
+                    FileInfo exeFile = new FileInfo(Path.Combine(exeFolder == String.Empty ? Application.StartupPath : exeFolder, "profifact.exe"));
                     
-                    path = currentDir.Directory.FullName;
+                    path = exeFile.Directory.FullName;
                     path += "\\settings.txt";
                    
                     StreamReader stream = new StreamReader(path);
