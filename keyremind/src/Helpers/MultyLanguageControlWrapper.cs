@@ -18,8 +18,7 @@ namespace keyremind.Helpers
 
         public void ReloadString(string group)
         {
-            string str = LangMgr.GetString(group, _keyString);
-            _propSetter.Invoke(_instance, new object[] { str });
+            _propSetter.Invoke(_instance, new object[] { LangMgr.GetString(group, _keyString) });
         }
     }
 }

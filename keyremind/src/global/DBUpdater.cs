@@ -47,9 +47,7 @@ namespace keyremind.@global
 		/// <param name="ds"></param>
 		private static void SyncUpLanguageFiles(keys ds)
 		{
-			List<string[]> list = LangMgr.GetLangResources();
-
-			foreach (string[] resource in list)
+			foreach (string[] resource in LangMgr.GetLangResources())
 			{
 				Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resource[0]);
 				try
