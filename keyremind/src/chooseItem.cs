@@ -69,7 +69,7 @@ namespace keyremind
 		internal void Choose(ListViewItem item)
 		{
 			DataRow row = (DataRow)item.Tag;
-			object value = _valueColumnName == null ? (object)row : row[_valueColumnName];
+			object value = _valueColumnName == null ? row : row[_valueColumnName];
 			if (_editedRow != null && !string.IsNullOrEmpty(_fieldName))
 			{
 				_editedRow[_fieldName] = value;
