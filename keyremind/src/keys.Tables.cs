@@ -1482,7 +1482,7 @@ namespace keyremind
         public partial class _passwordsListDataTable : DataTable, System.Collections.IEnumerable
         {
             private DataColumn columnPasswordID, columnUserName, columnUserPassword, columnWebpage;
-            private _passwordsListRowChangeEventHandler ix, iy, iz, ja;
+            private _passwordsListRowChangeEventHandler rowChangingHandler, rowChangedHandler, rowDeletingHandler, rowDeletedHandler;
 
             [DebuggerNonUserCode]
             public _passwordsListDataTable()
