@@ -19,12 +19,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    ef = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(ef, value);
+                    rowDeletingHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(rowDeletingHandler, value);
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    ef = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(ef, value);
+                    rowDeletingHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(rowDeletingHandler, value);
                 }
             }
 
@@ -33,12 +33,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    eg = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(eg, value);
+                    rowDeletedHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(rowDeletedHandler, value);
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    eg = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(eg, value);
+                    rowDeletedHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(rowDeletedHandler, value);
                 }
             }
 
@@ -123,9 +123,9 @@ namespace keyremind
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.ee != null)
+                if (this.rowChangedHandler != null)
                 {
-                    this.ee(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
+                    this.rowChangedHandler(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
                 }
             }
 
@@ -133,18 +133,18 @@ namespace keyremind
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.ed != null)
+                if (this.rowChangingHandler != null)
                 {
-                    this.ed(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
+                    this.rowChangingHandler(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
                 }
             }
             [DebuggerNonUserCode]
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.eg != null)
+                if (this.rowDeletedHandler != null)
                 {
-                    this.eg(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
+                    this.rowDeletedHandler(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
                 }
             }
 
@@ -152,9 +152,9 @@ namespace keyremind
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.ef != null)
+                if (this.rowDeletingHandler != null)
                 {
-                    this.ef(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
+                    this.rowDeletingHandler(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
                 }
             }
 
@@ -623,13 +623,13 @@ namespace keyremind
 
             private DataColumn columnInsurerName;
 
-            private _insurancePersons_titlesRowChangeEventHandler em;
+            private _insurancePersons_titlesRowChangeEventHandler rowChangedHandler;
 
-            private _insurancePersons_titlesRowChangeEventHandler el;
+            private _insurancePersons_titlesRowChangeEventHandler rowChangingHandler;
 
-            private _insurancePersons_titlesRowChangeEventHandler eo;
+            private _insurancePersons_titlesRowChangeEventHandler rowDeletedHandler;
 
-            private _insurancePersons_titlesRowChangeEventHandler en;
+            private _insurancePersons_titlesRowChangeEventHandler rowDeletingHandler;
 
             [DebuggerNonUserCode]
             public _insurancePersons_titlesDataTable()
@@ -734,12 +734,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    el = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(el, value);
+                    rowChangingHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(rowChangingHandler, value);
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    el = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(el, value);
+                    rowChangingHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(rowChangingHandler, value);
                 }
             }
 
@@ -748,12 +748,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    em = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(em, value);
+                    rowChangedHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(rowChangedHandler, value);
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    em = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(em, value);
+                    rowChangedHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(rowChangedHandler, value);
                 }
             }
 
@@ -762,12 +762,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    en = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(en, value);
+                    rowDeletingHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(rowDeletingHandler, value);
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    en = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(en, value);
+                    rowDeletingHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(rowDeletingHandler, value);
                 }
             }
 
@@ -776,12 +776,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    eo = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(eo, value);
+                    rowDeletedHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(rowDeletedHandler, value);
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    eo = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(eo, value);
+                    rowDeletedHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(rowDeletedHandler, value);
                 }
             }
 
@@ -869,9 +869,9 @@ namespace keyremind
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.em != null)
+                if (this.rowChangedHandler != null)
                 {
-                    this.em(this, new _insurancePersons_titlesRowChangeEvent((_insurancePersons_titlesRow)e.Row, e.Action));
+                    this.rowChangedHandler(this, new _insurancePersons_titlesRowChangeEvent((_insurancePersons_titlesRow)e.Row, e.Action));
                 }
             }
 
@@ -879,9 +879,9 @@ namespace keyremind
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.el != null)
+                if (this.rowChangingHandler != null)
                 {
-                    this.el(this, new _insurancePersons_titlesRowChangeEvent((_insurancePersons_titlesRow)e.Row, e.Action));
+                    this.rowChangingHandler(this, new _insurancePersons_titlesRowChangeEvent((_insurancePersons_titlesRow)e.Row, e.Action));
                 }
             }
         }

@@ -18,13 +18,13 @@ namespace keyremind
 
             private DataColumn columnInsurerName;
 
-            private _insuranceAssets_titlesRowChangeEventHandler ed;
+            private _insuranceAssets_titlesRowChangeEventHandler rowChangingHandler;
 
-            private _insuranceAssets_titlesRowChangeEventHandler ee;
+            private _insuranceAssets_titlesRowChangeEventHandler rowChangedHandler;
 
-            private _insuranceAssets_titlesRowChangeEventHandler ef;
+            private _insuranceAssets_titlesRowChangeEventHandler rowDeletingHandler;
 
-            private _insuranceAssets_titlesRowChangeEventHandler eg;
+            private _insuranceAssets_titlesRowChangeEventHandler rowDeletedHandler;
 
             public _insuranceAssets_titlesDataTable()
             {
@@ -47,12 +47,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    ed = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(ed, value);
+                    rowChangingHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(rowChangingHandler, value);
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    ed = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(ed, value);
+                    rowChangingHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(rowChangingHandler, value);
                 }
             }
 
@@ -61,12 +61,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    ee = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(ee, value);
+                    rowChangedHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(rowChangedHandler, value);
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    ee = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(ee, value);
+                    rowChangedHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(rowChangedHandler, value);
                 }
             }
         }
@@ -76,18 +76,18 @@ namespace keyremind
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.eo != null)
+                if (this.rowDeletedHandler != null)
                 {
-                    this.eo(this, new _insurancePersons_titlesRowChangeEvent((_insurancePersons_titlesRow)e.Row, e.Action));
+                    this.rowDeletedHandler(this, new _insurancePersons_titlesRowChangeEvent((_insurancePersons_titlesRow)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.en != null)
+                if (this.rowDeletingHandler != null)
                 {
-                    this.en(this, new _insurancePersons_titlesRowChangeEvent((_insurancePersons_titlesRow)e.Row, e.Action));
+                    this.rowDeletingHandler(this, new _insurancePersons_titlesRowChangeEvent((_insurancePersons_titlesRow)e.Row, e.Action));
                 }
             }
         }
