@@ -19,12 +19,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowDeletingHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(rowDeletingHandler, value);
+                    rowDeletingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowDeletingHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(rowDeletingHandler, value);
+                    rowDeletingHandler -= value;
                 }
             }
 
@@ -33,12 +33,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowDeletedHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(rowDeletedHandler, value);
+                    rowDeletedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowDeletedHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(rowDeletedHandler, value);
+                    rowDeletedHandler -= value;
                 }
             }
 
@@ -360,12 +360,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowChangingHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Combine(rowChangingHandler, value);
+                    rowChangingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowChangingHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Remove(rowChangingHandler, value);
+                    rowChangingHandler -= value;
                 }
             }
 
@@ -374,12 +374,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowChangedHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Combine(rowChangedHandler, value);
+                    rowChangedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowChangedHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Remove(rowChangedHandler, value);
+                    rowChangedHandler -= value;
                 }
             }
 
@@ -388,12 +388,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowDeletingHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Combine(rowDeletingHandler, value);
+                    rowDeletingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowDeletingHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Remove(rowDeletingHandler, value);
+                    rowDeletingHandler -= value;
                 }
             }
 
@@ -402,12 +402,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowDeletedHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Combine(rowDeletedHandler, value);
+                    rowDeletedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowDeletedHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Remove(rowDeletedHandler, value);
+                    rowDeletedHandler -= value;
                 }
             }
 
@@ -734,12 +734,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowChangingHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(rowChangingHandler, value);
+                    rowChangingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowChangingHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(rowChangingHandler, value);
+                    rowChangingHandler -= value;
                 }
             }
 
@@ -748,12 +748,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowChangedHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(rowChangedHandler, value);
+                    rowChangedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowChangedHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(rowChangedHandler, value);
+                    rowChangedHandler -= value;
                 }
             }
 
@@ -762,12 +762,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowDeletingHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(rowDeletingHandler, value);
+                    rowDeletingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowDeletingHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(rowDeletingHandler, value);
+                    rowDeletingHandler -= value;
                 }
             }
 
@@ -776,12 +776,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowDeletedHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(rowDeletedHandler, value);
+                    rowDeletedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowDeletedHandler = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(rowDeletedHandler, value);
+                    rowDeletedHandler -= value;
                 }
             }
 

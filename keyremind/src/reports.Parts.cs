@@ -47,12 +47,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowChangingHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(rowChangingHandler, value);
+                    rowChangingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowChangingHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(rowChangingHandler, value);
+                    rowChangingHandler -= value;
                 }
             }
 
@@ -61,12 +61,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowChangedHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(rowChangedHandler, value);
+                    rowChangedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowChangedHandler = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(rowChangedHandler, value);
+                    rowChangedHandler -= value;
                 }
             }
         }
