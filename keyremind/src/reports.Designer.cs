@@ -51,10 +51,10 @@ namespace keyremind
             [DebuggerNonUserCode]
             public _insuranceAssets_titlesRow Add_insuranceAssets_titlesRow(string Purpose, string Description, string Owner, string PoliceNum, string InsurerName)
             {
-                _insuranceAssets_titlesRow _insuranceAssets_titlesRow = (_insuranceAssets_titlesRow)NewRow();
-                _insuranceAssets_titlesRow.ItemArray = new object[5] { Purpose, Description, Owner, PoliceNum, InsurerName };
-                Rows.Add(_insuranceAssets_titlesRow);
-                return _insuranceAssets_titlesRow;
+                _insuranceAssets_titlesRow row_insuranceAssets_titlesRow = (_insuranceAssets_titlesRow)NewRow();
+                row_insuranceAssets_titlesRow.ItemArray = new object[5] { Purpose, Description, Owner, PoliceNum, InsurerName };
+                Rows.Add(row_insuranceAssets_titlesRow);
+                return row_insuranceAssets_titlesRow;
             }
 
             [DebuggerNonUserCode]
@@ -66,9 +66,9 @@ namespace keyremind
             [DebuggerNonUserCode]
             public override DataTable Clone()
             {
-                _insuranceAssets_titlesDataTable obj = (_insuranceAssets_titlesDataTable)base.Clone();
-                obj.InitVars();
-                return obj;
+                _insuranceAssets_titlesDataTable cln = (_insuranceAssets_titlesDataTable)base.Clone();
+                cln.InitVars();
+                return cln;
             }
 
             [DebuggerNonUserCode]
@@ -169,7 +169,7 @@ namespace keyremind
             {
                 XmlSchemaComplexType xmlSchemaComplexType = new XmlSchemaComplexType();
                 XmlSchemaSequence xmlSchemaSequence = new XmlSchemaSequence();
-                reports reports = new reports();
+                reports ds = new reports();
                 XmlSchemaAny xmlSchemaAny = new XmlSchemaAny();
                 xmlSchemaAny.Namespace = "http://www.w3.org/2001/XMLSchema";
                 xmlSchemaAny.MinOccurs = 0m;
@@ -183,14 +183,14 @@ namespace keyremind
                 xmlSchemaSequence.Items.Add(xmlSchemaAny2);
                 XmlSchemaAttribute xmlSchemaAttribute = new XmlSchemaAttribute();
                 xmlSchemaAttribute.Name = "namespace";
-                xmlSchemaAttribute.FixedValue = reports.Namespace;
+                xmlSchemaAttribute.FixedValue = ds.Namespace;
                 xmlSchemaComplexType.Attributes.Add(xmlSchemaAttribute);
                 XmlSchemaAttribute xmlSchemaAttribute2 = new XmlSchemaAttribute();
                 xmlSchemaAttribute2.Name = "tableTypeName";
                 xmlSchemaAttribute2.FixedValue = "_insuranceAssets_titlesDataTable";
                 xmlSchemaComplexType.Attributes.Add(xmlSchemaAttribute2);
                 xmlSchemaComplexType.Particle = xmlSchemaSequence;
-                System.Xml.Schema.XmlSchema schemaSerializable = reports.GetSchemaSerializable();
+                System.Xml.Schema.XmlSchema schemaSerializable = ds.GetSchemaSerializable();
                 if (xs.Contains(schemaSerializable.TargetNamespace))
                 {
                     System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
@@ -420,10 +420,10 @@ namespace keyremind
             [DebuggerNonUserCode]
             public _insurancePersonsRow Add_insurancePersonsRow(string Person, string Number, string Calculation, string PoliceNum, string InsurerName)
             {
-                _insurancePersonsRow _insurancePersonsRow = (_insurancePersonsRow)NewRow();
-                _insurancePersonsRow.ItemArray = new object[5] { Person, Number, Calculation, PoliceNum, InsurerName };
-                Rows.Add(_insurancePersonsRow);
-                return _insurancePersonsRow;
+                _insurancePersonsRow row_insurancePersonsRow = (_insurancePersonsRow)NewRow();
+                row_insurancePersonsRow.ItemArray = new object[5] { Person, Number, Calculation, PoliceNum, InsurerName };
+                Rows.Add(row_insurancePersonsRow);
+                return row_insurancePersonsRow;
             }
 
             [DebuggerNonUserCode]
@@ -435,9 +435,9 @@ namespace keyremind
             [DebuggerNonUserCode]
             public override DataTable Clone()
             {
-                _insurancePersonsDataTable obj = (_insurancePersonsDataTable)base.Clone();
-                obj.InitVars();
-                return obj;
+                _insurancePersonsDataTable cln = (_insurancePersonsDataTable)base.Clone();
+                cln.InitVars();
+                return cln;
             }
 
             [DebuggerNonUserCode]
@@ -541,7 +541,7 @@ namespace keyremind
             {
                 XmlSchemaComplexType xmlSchemaComplexType = new XmlSchemaComplexType();
                 XmlSchemaSequence xmlSchemaSequence = new XmlSchemaSequence();
-                reports reports = new reports();
+                reports ds = new reports();
                 XmlSchemaAny xmlSchemaAny = new XmlSchemaAny();
                 xmlSchemaAny.Namespace = "http://www.w3.org/2001/XMLSchema";
                 xmlSchemaAny.MinOccurs = 0m;
@@ -555,14 +555,14 @@ namespace keyremind
                 xmlSchemaSequence.Items.Add(xmlSchemaAny2);
                 XmlSchemaAttribute xmlSchemaAttribute = new XmlSchemaAttribute();
                 xmlSchemaAttribute.Name = "namespace";
-                xmlSchemaAttribute.FixedValue = reports.Namespace;
+                xmlSchemaAttribute.FixedValue = ds.Namespace;
                 xmlSchemaComplexType.Attributes.Add(xmlSchemaAttribute);
                 XmlSchemaAttribute xmlSchemaAttribute2 = new XmlSchemaAttribute();
                 xmlSchemaAttribute2.Name = "tableTypeName";
                 xmlSchemaAttribute2.FixedValue = "_insurancePersonsDataTable";
                 xmlSchemaComplexType.Attributes.Add(xmlSchemaAttribute2);
                 xmlSchemaComplexType.Particle = xmlSchemaSequence;
-                System.Xml.Schema.XmlSchema schemaSerializable = reports.GetSchemaSerializable();
+                System.Xml.Schema.XmlSchema schemaSerializable = ds.GetSchemaSerializable();
                 if (xs.Contains(schemaSerializable.TargetNamespace))
                 {
                     System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
@@ -794,10 +794,10 @@ namespace keyremind
             [DebuggerNonUserCode]
             public _insurancePersons_titlesRow Add_insurancePersons_titlesRow(string Person, string Number, string Calculation, string PoliceNum, string InsurerName)
             {
-                _insurancePersons_titlesRow _insurancePersons_titlesRow = (_insurancePersons_titlesRow)NewRow();
-                _insurancePersons_titlesRow.ItemArray = new object[5] { Person, Number, Calculation, PoliceNum, InsurerName };
-                Rows.Add(_insurancePersons_titlesRow);
-                return _insurancePersons_titlesRow;
+                _insurancePersons_titlesRow row_insurancePersons_titlesRow = (_insurancePersons_titlesRow)NewRow();
+                row_insurancePersons_titlesRow.ItemArray = new object[5] { Person, Number, Calculation, PoliceNum, InsurerName };
+                Rows.Add(row_insurancePersons_titlesRow);
+                return row_insurancePersons_titlesRow;
             }
 
             [DebuggerNonUserCode]
@@ -809,9 +809,9 @@ namespace keyremind
             [DebuggerNonUserCode]
             public override DataTable Clone()
             {
-                _insurancePersons_titlesDataTable obj = (_insurancePersons_titlesDataTable)base.Clone();
-                obj.InitVars();
-                return obj;
+                _insurancePersons_titlesDataTable cln = (_insurancePersons_titlesDataTable)base.Clone();
+                cln.InitVars();
+                return cln;
             }
 
             [DebuggerNonUserCode]
