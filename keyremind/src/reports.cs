@@ -1255,9 +1255,8 @@ namespace keyremind {
             public string UserPassword {
                 get {
                     try {
-                        // To test UserPassword for DBNull before reading it, call the inherited
-                        // IsNull with the table's UserPasswordColumn, as IsConNameNull does for
-                        // ConName.
+                        // Throws on DBNull. Use IsUserPasswordNull first when an entry may lack a
+                        // password.
                         return ((string)(this[this.table_iconnection.UserPasswordColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
