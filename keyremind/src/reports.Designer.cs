@@ -19,12 +19,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    ef = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(ef, value);
+                    rowDeletingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    ef = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(ef, value);
+                    rowDeletingHandler -= value;
                 }
             }
 
@@ -33,12 +33,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    eg = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Combine(eg, value);
+                    rowDeletedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    eg = (_insuranceAssets_titlesRowChangeEventHandler)Delegate.Remove(eg, value);
+                    rowDeletedHandler -= value;
                 }
             }
 
@@ -51,10 +51,10 @@ namespace keyremind
             [DebuggerNonUserCode]
             public _insuranceAssets_titlesRow Add_insuranceAssets_titlesRow(string Purpose, string Description, string Owner, string PoliceNum, string InsurerName)
             {
-                _insuranceAssets_titlesRow _insuranceAssets_titlesRow = (_insuranceAssets_titlesRow)NewRow();
-                _insuranceAssets_titlesRow.ItemArray = new object[5] { Purpose, Description, Owner, PoliceNum, InsurerName };
-                Rows.Add(_insuranceAssets_titlesRow);
-                return _insuranceAssets_titlesRow;
+                _insuranceAssets_titlesRow row_insuranceAssets_titlesRow = (_insuranceAssets_titlesRow)NewRow();
+                row_insuranceAssets_titlesRow.ItemArray = new object[5] { Purpose, Description, Owner, PoliceNum, InsurerName };
+                Rows.Add(row_insuranceAssets_titlesRow);
+                return row_insuranceAssets_titlesRow;
             }
 
             [DebuggerNonUserCode]
@@ -66,9 +66,9 @@ namespace keyremind
             [DebuggerNonUserCode]
             public override DataTable Clone()
             {
-                _insuranceAssets_titlesDataTable obj = (_insuranceAssets_titlesDataTable)base.Clone();
-                obj.InitVars();
-                return obj;
+                _insuranceAssets_titlesDataTable cln = (_insuranceAssets_titlesDataTable)base.Clone();
+                cln.InitVars();
+                return cln;
             }
 
             [DebuggerNonUserCode]
@@ -123,9 +123,9 @@ namespace keyremind
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.ee != null)
+                if (this.rowChangedHandler != null)
                 {
-                    this.ee(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
+                    this.rowChangedHandler(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
                 }
             }
 
@@ -133,18 +133,18 @@ namespace keyremind
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.ed != null)
+                if (this.rowChangingHandler != null)
                 {
-                    this.ed(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
+                    this.rowChangingHandler(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
                 }
             }
             [DebuggerNonUserCode]
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.eg != null)
+                if (this.rowDeletedHandler != null)
                 {
-                    this.eg(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
+                    this.rowDeletedHandler(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
                 }
             }
 
@@ -152,9 +152,9 @@ namespace keyremind
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.ef != null)
+                if (this.rowDeletingHandler != null)
                 {
-                    this.ef(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
+                    this.rowDeletingHandler(this, new _insuranceAssets_titlesRowChangeEvent((_insuranceAssets_titlesRow)e.Row, e.Action));
                 }
             }
 
@@ -169,7 +169,7 @@ namespace keyremind
             {
                 XmlSchemaComplexType xmlSchemaComplexType = new XmlSchemaComplexType();
                 XmlSchemaSequence xmlSchemaSequence = new XmlSchemaSequence();
-                reports reports = new reports();
+                reports ds = new reports();
                 XmlSchemaAny xmlSchemaAny = new XmlSchemaAny();
                 xmlSchemaAny.Namespace = "http://www.w3.org/2001/XMLSchema";
                 xmlSchemaAny.MinOccurs = 0m;
@@ -183,14 +183,14 @@ namespace keyremind
                 xmlSchemaSequence.Items.Add(xmlSchemaAny2);
                 XmlSchemaAttribute xmlSchemaAttribute = new XmlSchemaAttribute();
                 xmlSchemaAttribute.Name = "namespace";
-                xmlSchemaAttribute.FixedValue = reports.Namespace;
+                xmlSchemaAttribute.FixedValue = ds.Namespace;
                 xmlSchemaComplexType.Attributes.Add(xmlSchemaAttribute);
                 XmlSchemaAttribute xmlSchemaAttribute2 = new XmlSchemaAttribute();
                 xmlSchemaAttribute2.Name = "tableTypeName";
                 xmlSchemaAttribute2.FixedValue = "_insuranceAssets_titlesDataTable";
                 xmlSchemaComplexType.Attributes.Add(xmlSchemaAttribute2);
                 xmlSchemaComplexType.Particle = xmlSchemaSequence;
-                System.Xml.Schema.XmlSchema schemaSerializable = reports.GetSchemaSerializable();
+                System.Xml.Schema.XmlSchema schemaSerializable = ds.GetSchemaSerializable();
                 if (xs.Contains(schemaSerializable.TargetNamespace))
                 {
                     System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
@@ -360,12 +360,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowChangingHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Combine(rowChangingHandler, value);
+                    rowChangingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowChangingHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Remove(rowChangingHandler, value);
+                    rowChangingHandler -= value;
                 }
             }
 
@@ -374,12 +374,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowChangedHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Combine(rowChangedHandler, value);
+                    rowChangedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowChangedHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Remove(rowChangedHandler, value);
+                    rowChangedHandler -= value;
                 }
             }
 
@@ -388,12 +388,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowDeletingHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Combine(rowDeletingHandler, value);
+                    rowDeletingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowDeletingHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Remove(rowDeletingHandler, value);
+                    rowDeletingHandler -= value;
                 }
             }
 
@@ -402,12 +402,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    rowDeletedHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Combine(rowDeletedHandler, value);
+                    rowDeletedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    rowDeletedHandler = (_insurancePersonsRowChangeEventHandler)Delegate.Remove(rowDeletedHandler, value);
+                    rowDeletedHandler -= value;
                 }
             }
 
@@ -420,10 +420,10 @@ namespace keyremind
             [DebuggerNonUserCode]
             public _insurancePersonsRow Add_insurancePersonsRow(string Person, string Number, string Calculation, string PoliceNum, string InsurerName)
             {
-                _insurancePersonsRow _insurancePersonsRow = (_insurancePersonsRow)NewRow();
-                _insurancePersonsRow.ItemArray = new object[5] { Person, Number, Calculation, PoliceNum, InsurerName };
-                Rows.Add(_insurancePersonsRow);
-                return _insurancePersonsRow;
+                _insurancePersonsRow row_insurancePersonsRow = (_insurancePersonsRow)NewRow();
+                row_insurancePersonsRow.ItemArray = new object[5] { Person, Number, Calculation, PoliceNum, InsurerName };
+                Rows.Add(row_insurancePersonsRow);
+                return row_insurancePersonsRow;
             }
 
             [DebuggerNonUserCode]
@@ -435,9 +435,9 @@ namespace keyremind
             [DebuggerNonUserCode]
             public override DataTable Clone()
             {
-                _insurancePersonsDataTable obj = (_insurancePersonsDataTable)base.Clone();
-                obj.InitVars();
-                return obj;
+                _insurancePersonsDataTable cln = (_insurancePersonsDataTable)base.Clone();
+                cln.InitVars();
+                return cln;
             }
 
             [DebuggerNonUserCode]
@@ -541,7 +541,7 @@ namespace keyremind
             {
                 XmlSchemaComplexType xmlSchemaComplexType = new XmlSchemaComplexType();
                 XmlSchemaSequence xmlSchemaSequence = new XmlSchemaSequence();
-                reports reports = new reports();
+                reports ds = new reports();
                 XmlSchemaAny xmlSchemaAny = new XmlSchemaAny();
                 xmlSchemaAny.Namespace = "http://www.w3.org/2001/XMLSchema";
                 xmlSchemaAny.MinOccurs = 0m;
@@ -555,14 +555,14 @@ namespace keyremind
                 xmlSchemaSequence.Items.Add(xmlSchemaAny2);
                 XmlSchemaAttribute xmlSchemaAttribute = new XmlSchemaAttribute();
                 xmlSchemaAttribute.Name = "namespace";
-                xmlSchemaAttribute.FixedValue = reports.Namespace;
+                xmlSchemaAttribute.FixedValue = ds.Namespace;
                 xmlSchemaComplexType.Attributes.Add(xmlSchemaAttribute);
                 XmlSchemaAttribute xmlSchemaAttribute2 = new XmlSchemaAttribute();
                 xmlSchemaAttribute2.Name = "tableTypeName";
                 xmlSchemaAttribute2.FixedValue = "_insurancePersonsDataTable";
                 xmlSchemaComplexType.Attributes.Add(xmlSchemaAttribute2);
                 xmlSchemaComplexType.Particle = xmlSchemaSequence;
-                System.Xml.Schema.XmlSchema schemaSerializable = reports.GetSchemaSerializable();
+                System.Xml.Schema.XmlSchema schemaSerializable = ds.GetSchemaSerializable();
                 if (xs.Contains(schemaSerializable.TargetNamespace))
                 {
                     System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
@@ -623,13 +623,13 @@ namespace keyremind
 
             private DataColumn columnInsurerName;
 
-            private _insurancePersons_titlesRowChangeEventHandler em;
+            private _insurancePersons_titlesRowChangeEventHandler rowChangedHandler;
 
-            private _insurancePersons_titlesRowChangeEventHandler el;
+            private _insurancePersons_titlesRowChangeEventHandler rowChangingHandler;
 
-            private _insurancePersons_titlesRowChangeEventHandler eo;
+            private _insurancePersons_titlesRowChangeEventHandler rowDeletedHandler;
 
-            private _insurancePersons_titlesRowChangeEventHandler en;
+            private _insurancePersons_titlesRowChangeEventHandler rowDeletingHandler;
 
             [DebuggerNonUserCode]
             public _insurancePersons_titlesDataTable()
@@ -734,12 +734,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    el = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(el, value);
+                    rowChangingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    el = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(el, value);
+                    rowChangingHandler -= value;
                 }
             }
 
@@ -748,12 +748,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    em = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(em, value);
+                    rowChangedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    em = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(em, value);
+                    rowChangedHandler -= value;
                 }
             }
 
@@ -762,12 +762,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    en = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(en, value);
+                    rowDeletingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    en = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(en, value);
+                    rowDeletingHandler -= value;
                 }
             }
 
@@ -776,12 +776,12 @@ namespace keyremind
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    eo = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Combine(eo, value);
+                    rowDeletedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    eo = (_insurancePersons_titlesRowChangeEventHandler)Delegate.Remove(eo, value);
+                    rowDeletedHandler -= value;
                 }
             }
 
@@ -794,10 +794,10 @@ namespace keyremind
             [DebuggerNonUserCode]
             public _insurancePersons_titlesRow Add_insurancePersons_titlesRow(string Person, string Number, string Calculation, string PoliceNum, string InsurerName)
             {
-                _insurancePersons_titlesRow _insurancePersons_titlesRow = (_insurancePersons_titlesRow)NewRow();
-                _insurancePersons_titlesRow.ItemArray = new object[5] { Person, Number, Calculation, PoliceNum, InsurerName };
-                Rows.Add(_insurancePersons_titlesRow);
-                return _insurancePersons_titlesRow;
+                _insurancePersons_titlesRow row_insurancePersons_titlesRow = (_insurancePersons_titlesRow)NewRow();
+                row_insurancePersons_titlesRow.ItemArray = new object[5] { Person, Number, Calculation, PoliceNum, InsurerName };
+                Rows.Add(row_insurancePersons_titlesRow);
+                return row_insurancePersons_titlesRow;
             }
 
             [DebuggerNonUserCode]
@@ -809,9 +809,9 @@ namespace keyremind
             [DebuggerNonUserCode]
             public override DataTable Clone()
             {
-                _insurancePersons_titlesDataTable obj = (_insurancePersons_titlesDataTable)base.Clone();
-                obj.InitVars();
-                return obj;
+                _insurancePersons_titlesDataTable cln = (_insurancePersons_titlesDataTable)base.Clone();
+                cln.InitVars();
+                return cln;
             }
 
             [DebuggerNonUserCode]
@@ -869,9 +869,9 @@ namespace keyremind
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.em != null)
+                if (this.rowChangedHandler != null)
                 {
-                    this.em(this, new _insurancePersons_titlesRowChangeEvent((_insurancePersons_titlesRow)e.Row, e.Action));
+                    this.rowChangedHandler(this, new _insurancePersons_titlesRowChangeEvent((_insurancePersons_titlesRow)e.Row, e.Action));
                 }
             }
 
@@ -879,9 +879,9 @@ namespace keyremind
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.el != null)
+                if (this.rowChangingHandler != null)
                 {
-                    this.el(this, new _insurancePersons_titlesRowChangeEvent((_insurancePersons_titlesRow)e.Row, e.Action));
+                    this.rowChangingHandler(this, new _insurancePersons_titlesRowChangeEvent((_insurancePersons_titlesRow)e.Row, e.Action));
                 }
             }
         }
