@@ -57,9 +57,9 @@ namespace common
             des.Key = key;
             des.IV = vector;
 
-            using (ICryptoTransform unDPT = des.CreateDecryptor())
+            using (ICryptoTransform desDecrypt = des.CreateDecryptor())
             {
-                return Load<T>(storage, unDPT);
+                return Load<T>(storage, desDecrypt);
             }
         }
 
@@ -78,8 +78,7 @@ namespace common
 
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
                 binaryFormatter.Binder = new StoredTypeBinder(typeof(T));
-                T newObj = (T)(binaryFormatter.Deserialize(cs));
-                return newObj;
+                return (T)binaryFormatter.Deserialize(cs);
             }
         }
 
