@@ -50,7 +50,7 @@ namespace safekeyservice
             userData.SelectedIndex = -1;
 
             BindKeysGrid();
-            BingUserGrid();
+            BindUserGrid();
         }
 
         protected void licensesGrid_RowUpdating(object sender, GridViewUpdateEventArgs e)
@@ -114,7 +114,7 @@ namespace safekeyservice
                 userData.SelectedIndex = -1;
 
                 BindKeysGrid();
-                BingUserGrid();
+                BindUserGrid();
             }
         }
 
@@ -124,7 +124,7 @@ namespace safekeyservice
             userData.SelectedIndex = -1;
 
             BindKeysGrid();
-            BingUserGrid();
+            BindUserGrid();
         }
 
         private void BindKeysGrid()
@@ -203,10 +203,10 @@ namespace safekeyservice
         protected void keysGrid_SelectedIndexChanged(object sender, EventArgs e)
         {
             BindKeysGrid();
-            BingUserGrid();
+            BindUserGrid();
         }
 
-        private void BingUserGrid()
+        private void BindUserGrid()
         {
             if (keysGrid.SelectedIndex == -1)
             {
@@ -255,7 +255,7 @@ namespace safekeyservice
                 userData.SelectedIndex = -1;
             }
 
-            BingUserGrid();
+            BindUserGrid();
         }
 
         protected void keysGrid_PageIndexChanging(object sender, GridViewPageEventArgs e)
@@ -263,7 +263,7 @@ namespace safekeyservice
             keysGrid.PageIndex = e.NewPageIndex;
 
             BindKeysGrid();
-            BingUserGrid();
+            BindUserGrid();
         }
 
         protected void createLicense_Click(object sender, EventArgs e)
@@ -317,7 +317,7 @@ namespace safekeyservice
                 }
                 else
                 { // userKeyID
-                    BingUserGrid();
+                    BindUserGrid();
                 }
 
                 RegService.global.Storage.Save();
