@@ -137,8 +137,7 @@ namespace safekeyservice
             }
             else
             {
-                DataRow[] lic = Licenses;
-                RegService.License.LicenseRow licRow = (RegService.License.LicenseRow)lic[licensesGrid.PageIndex * licensesGrid.PageSize + licensesGrid.SelectedIndex];
+                RegService.License.LicenseRow licRow = (RegService.License.LicenseRow)Licenses[licensesGrid.PageIndex * licensesGrid.PageSize + licensesGrid.SelectedIndex];
 
                 DataRow[] keys = RegService.global.Storage.Data.Key.Select(string.Format("LicenseID = {0}", licRow.ID));
                
@@ -189,8 +188,7 @@ namespace safekeyservice
         {
             RegService.Reservation reservation = new RegService.Reservation();
 
-            DataRow[] lic = Licenses;
-            RegService.License.LicenseRow licRow = (RegService.License.LicenseRow)lic[licensesGrid.PageIndex * licensesGrid.PageSize + licensesGrid.SelectedIndex];
+            RegService.License.LicenseRow licRow = (RegService.License.LicenseRow)Licenses[licensesGrid.PageIndex * licensesGrid.PageSize + licensesGrid.SelectedIndex];
 
             for (int i = 0; i < Convert.ToInt32(keysCount.Text); i++)
             {
@@ -229,15 +227,15 @@ namespace safekeyservice
 
             string keyID = ((HiddenField)grid.Rows[e.RowIndex].FindControl("keyID")).Value;
 
-            DataRow[] row;
+            DataRow[] rows;
 
             if (grid == keysGrid)
-                row = RegService.global.Storage.Data.Key.Select(string.Format("ID = {0}", Convert.ToInt32(keyID)));
+                rows = RegService.global.Storage.Data.Key.Select(string.Format("ID = {0}", Convert.ToInt32(keyID)));
             else // userData
-                row = RegService.global.Storage.Data.User.Select(string.Format("ID = {0}", Convert.ToInt32(keyID)));
+                rows = RegService.global.Storage.Data.User.Select(string.Format("ID = {0}", Convert.ToInt32(keyID)));
 
-            foreach(DataRow r in row)
-                r.Delete();
+            foreach(DataRow row in rows)
+                row.Delete();
 
             RegService.global.Storage.Save();
 
@@ -294,29 +292,29 @@ namespace safekeyservice
         {
             Button clickedButton = sender as Button;
 
-            string OuterID = ((HiddenField)clickedButton.Parent.FindControl("keyID")).Value;
+            string keyID = ((HiddenField)clickedButton.Parent.FindControl("keyID")).Value;
 
-            DataRow[] row;
+            DataRow[] rows;
 
             if (clickedButton.ID == "lockunLockKey")
-            { // keyID
-                row = RegService.global.Storage.Data.Key.Select(string.Format("ID = {0}", Convert.ToInt32(OuterID)));
+            { // keysGrid
+                rows = RegService.global.Storage.Data.Key.Select(string.Format("ID = {0}", Convert.ToInt32(keyID)));
             }
             else
-            { // userKeyID
-                row = RegService.global.Storage.Data.User.Select(string.Format("ID = {0}", Convert.ToInt32(OuterID)));
+            { // userData
+                rows = RegService.global.Storage.Data.User.Select(string.Format("ID = {0}", Convert.ToInt32(keyID)));
             }
 
-            if (row.Length > 0)
+            if (rows.Length > 0)
             {
-                row[0]["IsLocked"] = !((bool)row[0]["IsLocked"]);
+                rows[0]["IsLocked"] = !((bool)rows[0]["IsLocked"]);
 
                 if (clickedButton.ID == "lockunLockKey")
-                { // keyID
+                { // keysGrid
                     BindKeysGrid();
                 }
                 else
-                { // userKeyID
+                { // userData
                     BindUserGrid();
                 }
 
@@ -339,20 +337,20 @@ namespace safekeyservice
 
         protected void userData_RowDataBound(object sender, GridViewRowEventArgs e)
         {
-            var documentsDataRow = e.Row.DataItem as DataRow;
+            var userRow = e.Row.DataItem as DataRow;
 
-            if (documentsDataRow != null)
+            if (userRow != null)
             {
-                string userLicense = documentsDataRow["License"].ToString();
+                string userLicense = userRow["License"].ToString();
 
-                XmlDocument xd = new XmlDocument();
-                xd.LoadXml(userLicense);
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml(userLicense);
 
-                XmlElement user = xd.DocumentElement["User"];
+                XmlElement user = doc.DocumentElement["User"];
 
-                documentsDataRow["UserName"] = user["UserName"].InnerText.ToString();
-                documentsDataRow["Email"] = user["Email"].InnerText.ToString();
-                documentsDataRow["Address"] = user["Address"].InnerText.ToString();
+                userRow["UserName"] = user["UserName"].InnerText;
+                userRow["Email"] = user["Email"].InnerText;
+                userRow["Address"] = user["Address"].InnerText;
 
                 e.Row.DataBind(); // show the values just filled in
             }
