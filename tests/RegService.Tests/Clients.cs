@@ -151,12 +151,12 @@ namespace RegService.Tests
             NameValueCollection form = new NameValueCollection();
             foreach (Match m in _input.Matches(Html))
             {
-                Dictionary<string, string> a = Attributes(m.Value);
-                string type = a.ContainsKey("type") ? a["type"] : "text";
-                if (!a.ContainsKey("name") || a.ContainsKey("disabled") || type == "submit"
-                    || (type == "checkbox" && !a.ContainsKey("checked")))
+                Dictionary<string, string> attributes = Attributes(m.Value);
+                string type = attributes.ContainsKey("type") ? attributes["type"] : "text";
+                if (!attributes.ContainsKey("name") || attributes.ContainsKey("disabled") || type == "submit"
+                    || (type == "checkbox" && !attributes.ContainsKey("checked")))
                     continue;
-                form[a["name"]] = a.ContainsKey("value") ? a["value"] : (type == "checkbox" ? "on" : "");
+                form[attributes["name"]] = attributes.ContainsKey("value") ? attributes["value"] : (type == "checkbox" ? "on" : "");
             }
             form["__EVENTTARGET"] = target;
             form["__EVENTARGUMENT"] = argument;

@@ -12,7 +12,7 @@ using Xunit;
 namespace keyremind.Tests
 {
     /// <summary>
-    /// The jobs of the main window, its dialogs and the domain view, driven through their handlers.
+    /// The main window, its dialogs and the domain view, driven through their handlers.
     /// Modal dialogs are answered by a timer, one answer per dialog in the order they come up.
     /// </summary>
     [Collection("keyremind data")]
@@ -30,14 +30,14 @@ namespace keyremind.Tests
             SetLicense(LicenseType.Restricted);
         }
 
-        private static T Get<T>(object obj, string field)
+        private static T Get<T>(object target, string field)
         {
-            return (T)obj.GetType().GetField(field, Any).GetValue(obj);
+            return (T)target.GetType().GetField(field, Any).GetValue(target);
         }
 
-        private static object Call(object obj, string method, params object[] args)
+        private static object Call(object target, string method, params object[] args)
         {
-            return obj.GetType().GetMethod(method, Any).Invoke(obj, args);
+            return target.GetType().GetMethod(method, Any).Invoke(target, args);
         }
 
         // Only the tests step behind the licence check.

@@ -127,21 +127,21 @@ namespace keyremind.Tests
                 ListView list = FindAll<ListView>(view).First(l => l.Name.StartsWith("list"));
                 string field = list.Columns[0].Name.Substring(3);
                 DataTable table = Storage.Data.Tables[tableName];
-                string a = "A" + Guid.NewGuid().ToString("N"), b = "B" + Guid.NewGuid().ToString("N");
+                string nameA = "A" + Guid.NewGuid().ToString("N"), nameB = "B" + Guid.NewGuid().ToString("N");
 
                 Click(view, "btnNew");
-                Fill(view, field, a, 1);
+                Fill(view, field, nameA, 1);
                 Click(view, "btnNew");
-                Fill(view, field, b, 2);
+                Fill(view, field, nameB, 2);
                 Click(view, "btnSave");
                 Click(view, "btnCopy");
-                Find(view, "txt" + field).Text = b + "copy";
+                Find(view, "txt" + field).Text = nameB + "copy";
                 Assert.True(Shortcut(view, Keys.Control | Keys.S));
 
-                Assert.Single(table.Select(field + " = '" + a + "'"));
-                DataRow rowB = Assert.Single(table.Select(field + " = '" + b + "'"));
-                DataRow copy = Assert.Single(table.Select(field + " = '" + b + "copy'"));
-                Assert.Equal(b + "copy", list.SelectedItems[0].Text);
+                Assert.Single(table.Select(field + " = '" + nameA + "'"));
+                DataRow rowB = Assert.Single(table.Select(field + " = '" + nameB + "'"));
+                DataRow copy = Assert.Single(table.Select(field + " = '" + nameB + "copy'"));
+                Assert.Equal(nameB + "copy", list.SelectedItems[0].Text);
                 foreach (ComboBox combo in FindAll<ComboBox>(view).Where(c => c.Name.EndsWith("ID")))
                 {
                     Assert.Equal(combo.SelectedValue, rowB[combo.Name.Substring(3)]);
@@ -149,12 +149,12 @@ namespace keyremind.Tests
                 }
 
                 foreach (ListViewItem item in list.Items)
-                    item.Selected = item.Text == a;
+                    item.Selected = item.Text == nameA;
                 OnNextDialog<Form>(host, dialog => dialog.DialogResult = DialogResult.Yes);
                 Click(view, "btnDelete");
 
-                Assert.Empty(table.Select(field + " = '" + a + "'"));
-                Assert.DoesNotContain(a, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                Assert.Empty(table.Select(field + " = '" + nameA + "'"));
+                Assert.DoesNotContain(nameA, list.Items.Cast<ListViewItem>().Select(i => i.Text));
 
                 // the print (hardware and software: the list, as the choice starts) gets the list under the reports
                 // table's field names, one row of column titles and the list's caption as title
@@ -183,9 +183,9 @@ namespace keyremind.Tests
                 SearchControl search = (SearchControl)Find(view, "SearchControl");
                 search.Enabled = true;
                 search.cbFields.SelectedItem = search.cbFields.Items.Cast<Helpers.SearchPair>().Single(p => p.ID == field);
-                search.txtSearch.Text = b;
+                search.txtSearch.Text = nameB;
                 search.btnSearch.PerformClick();
-                Assert.Equal(new[] { b, b + "copy" }, list.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t));
+                Assert.Equal(new[] { nameB, nameB + "copy" }, list.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t));
             }
         }
 
