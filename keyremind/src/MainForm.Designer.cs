@@ -531,7 +531,7 @@ namespace keyremind
             this.btnBackup.Size = new System.Drawing.Size(42, 66);
             this.btnBackup.TabIndex = 1;
             this.btnBackup.Text = "Backup";
-            this.btnBackup.Click += new System.EventHandler(this.button1_Click_1);
+            this.btnBackup.Click += new System.EventHandler(this.btnBackup_Click);
             // 
             // btnRestore
             // 

@@ -118,8 +118,6 @@ namespace keyremind
 		/// </summary>
 		private void PopulateLanguagesMenu()
 		{
-			Language currLang	= LangMgr.CurrentLanguage;
-			var langsList		= LangMgr.Languages;
 			foreach( var lang in LangMgr.Languages )
 			{
 				var menuItem		= new ToggleButton();
@@ -182,7 +180,7 @@ namespace keyremind
 			// The handlers are attached here rather than in the constructor, so they exist only
 			// once the form is loading.
 			License.LicenseTypeChanging += new License.LicenseTypeChangingDelegate( License_LicenseTypeChanging );
-			LangMgr.LanguageChanged += new LangMgr.LanguageChangedDelegate( LangUtil_LanguageChanged );
+			LangMgr.LanguageChanged += new LangMgr.LanguageChangedDelegate( LangMgr_LanguageChanged );
 			
 			ribbon1.CustomTitleBarEnabled = true;
 
@@ -221,7 +219,7 @@ namespace keyremind
 
 			// Called once by hand so the status text and the pressed language button match the
 			// starting state.
-			LangUtil_LanguageChanged( LangMgr.CurrentLanguage );
+			LangMgr_LanguageChanged( LangMgr.CurrentLanguage );
 		}
 
 		private void langButton_Click( object sender, EventArgs e )
@@ -242,7 +240,7 @@ namespace keyremind
 			UpdateRegistrationStatusMessage( newLicType );
 		}
 		
-		void LangUtil_LanguageChanged( Language newLanguage )
+		void LangMgr_LanguageChanged( Language newLanguage )
 		{
 			UpdateRegistrationStatusMessage( License.LicenseType );
 			UpdateLanguageMenuSelection();
@@ -287,7 +285,7 @@ namespace keyremind
 		/// recursive) with the password from the dialog. Any exception shows its message instead of
 		/// a success notice.
 		/// </summary>
-		private void button1_Click_1(object sender, EventArgs e)
+		private void btnBackup_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -538,7 +536,7 @@ namespace keyremind
 						btnLizenz_Click( this.btnLizenz, EventArgs.Empty );
 						break;
 					case Keys.Alt | Keys.C:
-						button1_Click_1( this.btnBackup, EventArgs.Empty );
+						btnBackup_Click( this.btnBackup, EventArgs.Empty );
 						break;
 					case Keys.Alt | Keys.E:
 						btnRestore_Click( this.btnRestore, EventArgs.Empty );

@@ -297,7 +297,7 @@ namespace keyremind.Tests
                 Action<Form> select = d => { ((selectFileAndEnterPassword)d).txtFileName.Text = zip; ((selectFileAndEnterPassword)d).txtPassword.Text = password; Reply(d, DialogResult.OK); };
 
                 Answer(select, d => Reply(d, DialogResult.OK));
-                Call(main, "button1_Click_1", null, EventArgs.Empty);
+                Call(main, "btnBackup_Click", null, EventArgs.Empty);
                 Assert.True(File.Exists(zip));
 
                 Storage.Data._domain.Clear();
