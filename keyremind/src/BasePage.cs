@@ -285,8 +285,7 @@ namespace keyremind
                         for (int i = 0; i < max; ++i)
                         {
                             DataRow dataRow = dataRows[i];
-                            object obj = Util.CreateListItem(dataRow, _fieldsForNewListItem);
-                            ListViewItem lvi = obj as ListViewItem;
+                            ListViewItem lvi = Util.CreateListItem(dataRow, _fieldsForNewListItem) as ListViewItem;
                             if (lvi != null)
                             {
                                 _list.Items.Add(lvi);
@@ -474,7 +473,7 @@ namespace keyremind
                     switch (column.DataType.Name.ToLower())
                     {
                         case "string":
-                            newRow[column] = String.Format("{0}", string.Empty);
+                            newRow[column] = string.Empty;
                             break;
                         case "char":
                             newRow[column] = ' ';
@@ -493,8 +492,7 @@ namespace keyremind
 
             table.Rows.Add(newRow);
 
-            object obj = Util.CreateListItem(newRow, _fieldsForNewListItem);
-            ListViewItem lvi = obj as ListViewItem;
+            ListViewItem lvi = Util.CreateListItem(newRow, _fieldsForNewListItem) as ListViewItem;
             if (lvi != null)
             {
                 ListViewItem item = _list.Items.Add(lvi);
@@ -660,8 +658,7 @@ namespace keyremind
                 }
                 row.Table.Rows.Add(row);
 
-                object obj = Util.CreateListItem(row, _fieldsForNewListItem);
-                ListViewItem itm = obj as ListViewItem;
+                ListViewItem itm = Util.CreateListItem(row, _fieldsForNewListItem) as ListViewItem;
                 _list.Items.Add(itm);
                 itm.Selected = true;
                 Reload();
@@ -670,7 +667,7 @@ namespace keyremind
 
         void ctrlSearch_SearchClick(string criteria, string fieldName)
         {
-            if (fieldName == "no_filter")
+            if (fieldName == @global.Constants.NoFilter)
             {
                 _filter = String.Empty;
             }
