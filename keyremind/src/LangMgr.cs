@@ -80,10 +80,9 @@ namespace keyremind {
 			keys.MLStringRow stringRow = Storage.Data.MLString.FindByLangIDGroupIdID(_currentLanguage.ID, groupId, id);
 			// A missing row yields its key, for example "en.Main.Title", so untranslated text
 			// stays visible instead of failing.
-			string ret = stringRow == null 
+			return stringRow == null 
 				? string.Format("{0}.{1}.{2}", CurrentLanguage.ID, groupId, id) 
 				: stringRow.String;
-			return ret;
 		}
 
 		internal static Language CurrentLanguage { 
@@ -140,7 +139,7 @@ namespace keyremind {
 			return ret;
 		}
 
-		internal static void SyncUpLanguage(XmlDocument doc, keys ds, keys.MLLangRow langRow, bool oevrwriteExisting)
+		internal static void SyncUpLanguage(XmlDocument doc, keys ds, keys.MLLangRow langRow, bool overwriteExisting)
 		{
 			if (doc.DocumentElement != null)
 				foreach (XmlNode group in doc.DocumentElement.ChildNodes) {
@@ -153,7 +152,7 @@ namespace keyremind {
 	
 					foreach (XmlNode msg in @group.ChildNodes) {
 						if (msg.Name != "Msg") continue;
-						Language.SetMLString(langRow, ds.MLString, groupId, msg.Attributes["id"].Value, msg.InnerText, oevrwriteExisting);
+						Language.SetMLString(langRow, ds.MLString, groupId, msg.Attributes["id"].Value, msg.InnerText, overwriteExisting);
 					}
 				}
 		}

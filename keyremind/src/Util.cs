@@ -14,8 +14,7 @@ namespace keyremind
         internal static KeyValuePair<MethodInfo, object> GetPropertySetter(object obj, string propertyName)
         {
             MethodInfo propSetter = obj.GetType().GetProperty(propertyName).GetSetMethod();
-            KeyValuePair<MethodInfo, object> retVal = new KeyValuePair<MethodInfo, object>(propSetter, obj);
-            return retVal;
+            return new KeyValuePair<MethodInfo, object>(propSetter, obj);
         }
 
         internal static string GetFormattedCurrency(DataRow row)
@@ -198,10 +197,10 @@ namespace keyremind
 
         internal static DialogResult ShowMessage(string msgID, string msgTitle, MessageBoxButtons msgButtons, MessageBoxIcon msgIcon)
         {
-            string[] str1 = msgID.Split('.');
-            string[] str2 = msgTitle.Split('.');
-            string msg = str1.Length == 2 ? LangMgr.GetString(str1[0], str1[1]) : msgID;
-            string title = str2.Length == 2 ? LangMgr.GetString(str2[0], str2[1]) : msgTitle;
+            string[] msgIDParts = msgID.Split('.');
+            string[] msgTitleParts = msgTitle.Split('.');
+            string msg = msgIDParts.Length == 2 ? LangMgr.GetString(msgIDParts[0], msgIDParts[1]) : msgID;
+            string title = msgTitleParts.Length == 2 ? LangMgr.GetString(msgTitleParts[0], msgTitleParts[1]) : msgTitle;
             return MessageBox.Show(msg, title, msgButtons, msgIcon);
         }
         

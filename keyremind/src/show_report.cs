@@ -295,7 +295,7 @@ namespace keyremind
 				});
 			dtPriceTitles.Rows.Add(new object[] 
 				{ 
-					LangMgr.GetString("prices", "lblPriceTotal").ToString(Nnf) 
+					LangMgr.GetString("prices", "lblPriceTotal") 
 				});
 			ds.Tables["_names"].Rows.Add(new object[]{_winText});
 		}
@@ -309,8 +309,7 @@ namespace keyremind
 			}
 			dt.Rows.Add(row);
 
-			string expression;
-			expression = string.Format("CONVERT({0}, 'System.String') = '{1}'", "DomainName", (_domainName ?? string.Empty).Replace("'", "''"));
+			string expression = string.Format("CONVERT({0}, 'System.String') = '{1}'", "DomainName", (_domainName ?? string.Empty).Replace("'", "''"));
 
 			DataRow[] _mailList = Storage.Data.Tables["_mail"].Select(expression);
 
